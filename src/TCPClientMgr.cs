@@ -1,0 +1,206 @@
+using System.Net.Sockets;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class TCPClientMgr : Singletion<TCPClientMgr>
+{
+    public delegate void DelegateSocketError(WebClientGroup group);
+    public delegate void DelegateSocketConnect(WebClientGroup group);
+
+    public DelegateSocketError OnSocketHasError;
+    public DelegateSocketConnect OnSocketConnectResult;
+
+    private Dictionary<int, WebClientGroup> m_clients = new Dictionary<int, WebClientGroup>();
+
+    public TCPClientMgr()
+    {
+    }
+
+    /// <summary>
+    /// Creates a group at most once per socket type. Every group reports errors through this
+    /// manager's OnSocketError.
+    /// </summary>
+    private void NewScoketGroup(int socketType)
+    {
+        if (!m_clients.ContainsKey(socketType))
+        {
+            m_clients[socketType] = new WebClientGroup(socketType);
+            m_clients[socketType].SetCbOnSocketError(OnSocketError);
+        }
+    }
+
+    public void ClearIpPool()
+    {
+        foreach (KeyValuePair<int, WebClientGroup> pair in m_clients)
+        {
+            pair.Value.ClearIpPool();
+        }
+    }
+
+    /// <summary>
+    /// Creates the group if missing, so the pool can be set up before connecting.
+    /// </summary>
+    public void ClearIpPool(int socketType)
+    {
+        if (!m_clients.ContainsKey(socketType))
+        {
+            NewScoketGroup(socketType);
+        }
+
+        m_clients[socketType].ClearIpPool();
+    }
+
+    public void AddIpToPool(int socketType, string ip, string port)
+    {
+        if (!m_clients.ContainsKey(socketType))
+        {
+            NewScoketGroup(socketType);
+        }
+        m_clients[socketType].AddIPToPool(ip, port);
+    }
+
+    /// <summary>
+    /// wNum becomes the group's target socket count. If the group is already in normal use, the
+    /// callback fires at once with no new sockets.
+    /// </summary>
+    public void ConnectSocket(int socketType, int wNum)
+    {
+        Debug.Log("开始链接Socket " + socketType);
+
+        if (!m_clients.ContainsKey(socketType))
+        {
+            NewScoketGroup(socketType);
+        }
+
+        m_clients[socketType].SetAliveCount(wNum);
+        m_clients[socketType].BeginConnect(OnSocketConnect);
+    }
+
+    public void CloseSocket(int SocketType)
+    {
+        if (m_clients.ContainsKey(SocketType))
+        {
+            m_clients[SocketType].CloseAll();
+        }
+    }
+
+    private void OnSocketError(WebClientGroup socket)
+    {
+        if (OnSocketHasError != null)
+        {
+            OnSocketHasError(socket);
+        }
+    }
+
+    private void OnSocketConnect(WebClientGroup socket)
+    {
+        Debug.Log("Socket " + socket.socketType + " connect:" + socket.isConnect);
+
+        if (OnSocketConnectResult != null)
+        {
+            OnSocketConnectResult(socket);
+        }
+    }
+
+    public void SendPacket(uint cmdID, int SocketType, params uint[] protoIDs)
+    {
+        SendPacket(cmdID, null, SocketType, protoIDs);
+    }
+
+    public void SendPacket(uint cmdID, byte[] packet, int SocketType,
+        params uint[] protoIDs)
+    {
+        // The command id packs two 16-bit halves. For example, 0x00020005 gives 2 and 5. Neither
+        // value is used further here.
+        uint cmdEnum = (uint)(cmdID / 65536);
+        uint protoEnum = (uint)(cmdID % 65536);
+        if (packet == null)
+        {
+            // A null body becomes a zero-length array, so PacketInfo always receives an array.
+            packet = new byte[0];
+        }
+
+        PacketInfo tmpPacketInfo = new PacketInfo(cmdID, 0, packet, SocketType);
+
+        SendPacket(tmpPacketInfo, SocketType, protoIDs);
+    }
+
+    private void SendPacket(PacketInfo packet, int SocketType, params uint[] protos)
+    {
+        // Only sends that list proto ids show the loading indicator, with a 10 second timeout.
+        bool needMask = protos != null && protos.Length > 0;
+        if (m_clients.ContainsKey(SocketType))
+        {
+            WebClientGroup client = m_clients[SocketType];
+            if (client.isConnect)
+            {
+                if (needMask)
+                {
+                    UINetLoading.StartLoading(10f, protos);
+                }
+                client.SendPacket(packet);
+            }
+            else
+            {
+                if (OnSocketHasError != null)
+                {
+                    OnSocketHasError(client);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// 更新所有连接
+    /// </summary>
+    public void Update()
+    {
+        foreach (KeyValuePair<int, WebClientGroup> pair in m_clients)
+        {
+            if (pair.Value != null)
+            {
+                pair.Value.Update();
+            }
+        }
+    }
+
+    public void StartHeatBeat(int socketType)
+    {
+        if (m_clients.ContainsKey(socketType))
+        {
+            if (m_clients[socketType] != null)
+            {
+                m_clients[socketType].StartHeatBeat();
+            }
+        }
+    }
+
+    public bool SocketConnected(int socketType)
+    {
+        if (m_clients.ContainsKey(socketType))
+        {
+            WebClientGroup webClient = m_clients[socketType];
+            if (webClient != null)
+            {
+                return webClient.isConnect;
+            }
+        }
+        return false;
+    }
+
+    public void OnDestroy()
+    {
+        // Handlers are cleared before closing. CloseAll does not raise errors itself, but this
+        // keeps later callbacks from reaching destroyed listeners.
+        OnSocketHasError = null;
+        OnSocketConnectResult = null;
+
+        foreach (KeyValuePair<int, WebClientGroup> pair in m_clients)
+        {
+            if (pair.Value != null)
+            {
+                pair.Value.CloseAll();
+            }
+        }
+    }
+}
