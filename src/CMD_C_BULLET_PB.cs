@@ -5,9 +5,10 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+namespace PelroTo {
 #region Messages
 /// <summary>
-/// Single-field proto3 message. Its descriptor is entry 4 of PelroToTestReflection, so that index
+/// Single-field proto3 message. Its descriptor is entry 4 of PelroToReflection, so that index
 /// must match this message's position in its proto file.
 /// </summary>
 public sealed class CMD_C_BULLET_PB : pb::IMessage<CMD_C_BULLET_PB>
@@ -30,7 +31,7 @@ public sealed class CMD_C_BULLET_PB : pb::IMessage<CMD_C_BULLET_PB>
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::PelroToTestReflection.Descriptor.MessageTypes[4]; }
+    get { return global::PelroTo.PelroToReflection.Descriptor.MessageTypes[4]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -133,6 +134,6 @@ public sealed class CMD_C_BULLET_PB : pb::IMessage<CMD_C_BULLET_PB>
   }
 }
 #endregion
-
+}
 
 #endregion Designer generated code
