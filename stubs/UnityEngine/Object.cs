@@ -33,6 +33,30 @@ namespace UnityEngine
 
         public static void DontDestroyOnLoad(Object target) { }
 
+        public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
+
+        public static Object FindObjectOfType(Type type)
+        {
+            Object[] found = FindObjectsOfType(type);
+            return found.Length > 0 ? found[0] : null;
+        }
+
+        public static T[] FindObjectsOfType<T>() where T : Object { return Array.ConvertAll(FindObjectsOfType(typeof(T)), o => (T)o); }
+
+        // Active objects of the scene and their components, as Unity's search does.
+        public static Object[] FindObjectsOfType(Type type)
+        {
+            System.Collections.Generic.List<Object> list = new System.Collections.Generic.List<Object>();
+            foreach (GameObject go in EngineLoop.s_GameObjects.ToArray())
+            {
+                if (!IsAlive(go) || !go.activeInHierarchy) continue;
+                if (type.IsInstanceOfType(go)) list.Add(go);
+                foreach (Component c in go.m_Components)
+                    if (type.IsInstanceOfType(c) && !(c is Behaviour b && !b.enabled)) list.Add(c);
+            }
+            return list.ToArray();
+        }
+
         internal virtual void DestroyNow() { m_Destroyed = true; }
 
         internal static bool IsAlive(Object obj) { return !ReferenceEquals(obj, null) && !obj.m_Destroyed; }

@@ -1,0 +1,14 @@
+public class Singletion<T> where T : class, new()
+{
+    private static T m_instance;
+
+    public static T Instance
+    {
+        get
+        {
+            if (m_instance == null)
+                m_instance = new T();
+            return m_instance;
+        }
+    }
+}
