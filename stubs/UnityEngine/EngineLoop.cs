@@ -43,6 +43,7 @@ namespace UnityEngine
                     Messages.Send(b, "Start", null, true);
                 }
             }
+            AndroidJavaObject.Deliver();
             while (Time.fixedTime + Time.fixedDeltaTime <= Time.time + 1e-5f)
             {
                 Time.BeginFixedStep();
@@ -94,6 +95,7 @@ namespace UnityEngine
             s_Coroutines.Clear();
             s_Invokes.Clear();
             s_PendingDestroy.Clear();
+            AndroidJavaObject.Reset();
             quitRequested = false;
             Time.Reset();
         }
