@@ -9,6 +9,7 @@ namespace UnityEngine
     {
         internal readonly List<Component> m_Components = new List<Component>();
         bool m_ActiveSelf = true;
+        internal bool m_IsAsset; // a prefab template or a copy being built: outside the scene
 
         public GameObject() : this("New Game Object") { }
 
@@ -34,7 +35,7 @@ namespace UnityEngine
             get
             {
                 for (Transform t = transform; t != null; t = t.parent)
-                    if (!t.gameObject.m_ActiveSelf) return false;
+                    if (!t.gameObject.m_ActiveSelf || t.gameObject.m_IsAsset) return false;
                 return true;
             }
         }

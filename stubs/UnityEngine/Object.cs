@@ -4,7 +4,7 @@ using System;
 
 namespace UnityEngine
 {
-    public class Object
+    public partial class Object
     {
         static int s_NextInstanceID = 1;
 
