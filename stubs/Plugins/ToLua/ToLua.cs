@@ -1,4 +1,4 @@
-// Stand-in of ToLua's runtime (LuaInterface): ToLua push/check/to, TypeChecker and the traits. Vector2/3/4, Quaternion, Color and Rect are plain Lua tables; byte[], char[] and LuaByteBuffer are Lua strings; other arrays are 1-based tables; enums of a registered enum class are userdata, others integers.
+// Stand-in of ToLua's runtime (LuaInterface): ToLua push/check/to, TypeChecker and the traits. Vector2/3/4, Quaternion and Color are plain Lua tables; byte[], char[] and LuaByteBuffer are Lua strings; other arrays are 1-based tables; enums of a registered enum class are userdata, others integers.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -9,7 +9,6 @@ namespace LuaInterface
     {
         static readonly string[] XYZW = { "x", "y", "z", "w" };
         static readonly string[] RGBA = { "r", "g", "b", "a" };
-        static readonly string[] RECT = { "x", "y", "width", "height" };
 
         public static void Push(IntPtr L, object o)
         {
@@ -36,7 +35,6 @@ namespace LuaInterface
                 case Vector4 v: PushFields(L, XYZW, v.x, v.y, v.z, v.w); return;
                 case Quaternion q: PushFields(L, XYZW, q.x, q.y, q.z, q.w); return;
                 case Color c: PushFields(L, RGBA, c.r, c.g, c.b, c.a); return;
-                case Rect r: PushFields(L, RECT, r.x, r.y, r.width, r.height); return;
                 case UnityEngine.Object u when u == null: LuaDLL.lua_pushnil(L); return;
                 case Delegate d when d.Target is LuaDelegate ld: ld.func.PushRef(L); return;
                 case Array a:
@@ -112,7 +110,6 @@ namespace LuaInterface
                     if (t == typeof(Vector4)) return new Vector4(Field(L, pos, "x"), Field(L, pos, "y"), Field(L, pos, "z"), Field(L, pos, "w"));
                     if (t == typeof(Quaternion)) return new Quaternion(Field(L, pos, "x"), Field(L, pos, "y"), Field(L, pos, "z"), Field(L, pos, "w", 1));
                     if (t == typeof(Color)) return new Color(Field(L, pos, "r"), Field(L, pos, "g"), Field(L, pos, "b"), Field(L, pos, "a", 1));
-                    if (t == typeof(Rect)) return new Rect(Field(L, pos, "x"), Field(L, pos, "y"), Field(L, pos, "width"), Field(L, pos, "height"));
                     if (!t.IsArray) return new LuaTable(L, pos);
                     Array a = Array.CreateInstance(t.GetElementType(), (int)LuaDLL.lua_rawlen(L, pos));
                     for (int i = 0; i < a.Length; i++)
@@ -208,7 +205,7 @@ namespace LuaInterface
 
     public static class TypeChecker
     {
-        static readonly HashSet<Type> s_tableTypes = new HashSet<Type> { typeof(LuaTable), typeof(Vector2), typeof(Vector3), typeof(Vector4), typeof(Quaternion), typeof(Color), typeof(Rect) };
+        static readonly HashSet<Type> s_tableTypes = new HashSet<Type> { typeof(LuaTable), typeof(Vector2), typeof(Vector3), typeof(Vector4), typeof(Quaternion), typeof(Color) };
 
         public static bool CheckTypes<T1>(IntPtr L, int pos) { return Is<T1>(L, pos); }
         public static bool CheckTypes<T1, T2>(IntPtr L, int pos) { return Is<T1>(L, pos) && Is<T2>(L, pos + 1); }
