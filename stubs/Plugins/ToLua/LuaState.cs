@@ -514,6 +514,16 @@ return wrap, newclass, function(m) return debug.traceback(tostring(m), 2) end, c
             return id < m_objs.Count ? m_objs[id] : null;
         }
 
+        // A struct changed through its userdata is stored back in the same slot.
+        internal void SetObject(IntPtr L, int pos, object o)
+        {
+            if (LuaDLL.lua_rawlen(L, pos) != 4) return;
+            int id = Marshal.ReadInt32(LuaDLL.lua_touserdata(L, pos));
+            m_objIds.Remove(m_objs[id]);
+            m_objs[id] = o;
+            m_objIds[o] = id;
+        }
+
         internal void Free(IntPtr L, int pos)
         {
             if (LuaDLL.lua_rawlen(L, pos) != 4) return;

@@ -60,6 +60,7 @@ namespace LuaInterface
         }
 
         public static void PushObject(IntPtr L, object o) { Push(L, o); }
+        public static void SetBack(IntPtr L, int pos, object o) { LuaState.Get(L).SetObject(L, pos, o); }
         public static void PushSealed(IntPtr L, object o) { Push(L, o); }
 
         // The userdata's object, or null for any other value.
