@@ -126,6 +126,7 @@ public class WebClientGroup
     public void ClearIpPool()
     {
         m_IPPool.Clear();
+        m_IpIndexNow = 0;
     }
 
     public void AddIPToPool(string ip, string port)
@@ -419,13 +420,12 @@ public class WebClientGroup
 
     private void OnSocketConnectResult(TcpClientUnit client)
     {
+        m_socketConnecting.Remove(client);
         if (client.isConnect)
         {
             client.sendHeatBeat = m_NeedHeatBeat;
             m_socketConnected.Add(client);
 
-            // The list is removed from only after handling, so CheckConnectCount in the failure
-            // branch still counts this client as connecting.
             if (m_checkConnectTimeOut)
             {
                 m_checkConnectTimeOut = false;
@@ -449,7 +449,6 @@ public class WebClientGroup
             client.ClearIPInfo();
             CheckConnectCount();
         }
-        m_socketConnecting.Remove(client);
     }
 
     private void OnSocketError(TcpClientUnit client)

@@ -1,0 +1,176 @@
+using System;
+using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using UnityEngine;
+using Xunit;
+
+// Through WebClientGroup, as TCPClientMgr drives it (TCPClientMgr waits for UINetLoading).
+public class SocketTests
+{
+    const int Game = (int)enSocketType.Game;
+    static readonly uint GameStartID = ProtoUtil.MakeInt32((ushort)MsgID.MDM_GF_GAME, (ushort)MsgID.CMD_S_GameStart);
+
+    // Frames (engine, then the group, as GameMgr.Update does) until done, for at most 5 s.
+    static bool Frames(WebClientGroup group, Func<bool> done, float dt = 1f / 60f)
+    {
+        Stopwatch clock = Stopwatch.StartNew();
+        while (clock.ElapsedMilliseconds < 5000)
+        {
+            EngineLoop.Step(dt);
+            group.Update();
+            if (done()) return true;
+            Thread.Sleep(1);
+        }
+        return false;
+    }
+
+    static int Port(TcpListener listener) { return ((IPEndPoint)listener.LocalEndpoint).Port; }
+
+    static int FreePort()
+    {
+        TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+        l.Start();
+        int port = Port(l);
+        l.Stop();
+        return port;
+    }
+
+    static WebClientGroup Group(int port, out int[] results)
+    {
+        int[] r = results = new int[2];
+        WebClientGroup group = new WebClientGroup(Game);
+        group.AddIPToPool("127.0.0.1", port.ToString());
+        group.SetCbOnSocketError(g => r[1]++);
+        group.BeginConnect(g => r[0]++);
+        return group;
+    }
+
+    [Fact]
+    public void EchoedPacketReachesItsListenerAndHeartbeatRuns()
+    {
+        EngineLoop.Reset();
+        TcpListener server = EchoServer.Start(0);
+        int[] results;
+        WebClientGroup group = Group(Port(server), out results);
+        PacketInfo got = null;
+        int removedCalls = 0, heartbeats = 0;
+        Action<PacketInfo> listener = p => got = p, removed = p => removedCalls++, heartbeat = p => heartbeats++;
+        uint heartbeatID = ProtoUtil.MakeInt32((ushort)MsgID.MDM_KN_COMMAND, (ushort)MsgID.SUB_KN_DETECT_SOCKET);
+        try
+        {
+            Assert.True(Frames(group, () => results[0] > 0));
+            Assert.True(group.isConnect);
+
+            NetPacketCenter.RegisterRequest(GameStartID, listener);
+            NetPacketCenter.RegisterRequest(GameStartID, removed);
+            NetPacketCenter.UnRegisterRequest(GameStartID, removed);
+            byte[] body = { 1, 2, 3, 250, 0, 7 };
+            group.SendPacket(new PacketInfo(GameStartID, 0, body, Game));
+            Assert.True(Frames(group, () => got != null));
+            Assert.Equal(body, got.PacketBytes);
+            Assert.Equal(0, removedCalls);
+
+            NetPacketCenter.RegisterRequest(heartbeatID, heartbeat);
+            group.StartHeatBeat();
+            Assert.True(Frames(group, () => heartbeats > 0, 0.5f));
+            Assert.Equal(1, results[0]);
+            Assert.Equal(0, results[1]);
+        }
+        finally
+        {
+            NetPacketCenter.DelRegisterRequest(GameStartID);
+            NetPacketCenter.DelRegisterRequest(heartbeatID);
+            group.CloseAll();
+            server.Stop();
+        }
+    }
+
+    [Fact]
+    public void ConnectToNothingFailsOnceAfterTheTimeout()
+    {
+        EngineLoop.Reset();
+        int[] results;
+        WebClientGroup group = Group(FreePort(), out results);
+        Assert.True(Frames(group, () => results[0] > 0, 0.1f));
+        Assert.True(Time.time >= 5f);
+        Assert.False(group.isConnect);
+        Frames(group, () => Time.time > 7f, 0.1f);
+        Assert.Equal(1, results[0]);
+        Assert.Equal(0, results[1]);
+    }
+
+    [Fact]
+    public void ServerClosingTheSocketReportsAnError()
+    {
+        EngineLoop.Reset();
+        TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+        server.Start();
+        int[] results;
+        WebClientGroup group = Group(Port(server), out results);
+        try
+        {
+            Assert.True(Frames(group, () => results[0] > 0));
+            server.AcceptSocket().Close();
+            Assert.True(Frames(group, () => results[1] > 0));
+            Assert.False(group.isConnect);
+            Assert.Equal(WebClientGroup.SocketGroupStatus.WaitForAwake, group.status);
+        }
+        finally
+        {
+            group.CloseAll();
+            server.Stop();
+        }
+    }
+
+    [Fact]
+    public void FailedConnectRetriesUntilTheServerListens()
+    {
+        EngineLoop.Reset();
+        int port = FreePort();
+        int[] results;
+        WebClientGroup group = Group(port, out results);
+        Frames(group, () => Time.time > 1f, 0.1f);
+        TcpListener server = EchoServer.Start(port);
+        try
+        {
+            Assert.True(Frames(group, () => results[0] > 0, 0.1f));
+            Assert.True(group.isConnect);
+        }
+        finally
+        {
+            group.CloseAll();
+            server.Stop();
+        }
+    }
+
+    [Fact]
+    public void ClearedPoolConnectsToItsNewAddress()
+    {
+        EngineLoop.Reset();
+        TcpListener server = EchoServer.Start(0);
+        string port = Port(server).ToString();
+        WebClientGroup group = new WebClientGroup(Game);
+        try
+        {
+            group.AddIPToPool("127.0.0.1", port);
+            group.AddIPToPool("127.0.0.1", port);
+            group.SetAliveCount(2);
+            group.BeginConnect(g => { });
+            Assert.True(Frames(group, () => group.isConnect));
+            group.CloseAll();
+
+            group.ClearIpPool();
+            group.AddIPToPool("127.0.0.1", port);
+            group.SetAliveCount(1);
+            group.BeginConnect(g => { });
+            Assert.True(Frames(group, () => group.isConnect));
+        }
+        finally
+        {
+            group.CloseAll();
+            server.Stop();
+        }
+    }
+}
