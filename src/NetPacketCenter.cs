@@ -1,11 +1,12 @@
 using System;
 using System.Collections.Generic;
+using LuaInterface;
 
 /// <summary>
 /// Hands received packets, on the main thread, to the C# listeners of their id (main &lt;&lt; 16 |
 /// sub) and then to the Lua receiver.
 /// </summary>
-public static partial class NetPacketCenter
+public static class NetPacketCenter
 {
     public const int CMD_MULT = 10000;
 
@@ -13,10 +14,29 @@ public static partial class NetPacketCenter
 
     private static Dictionary<uint, Action<PacketInfo>> m_listeners = new Dictionary<uint, Action<PacketInfo>>();
     private static PostReceiveBytes m_luaReceive;
+    private static LuaTable m_luaClass;        //Lua的协议类表, 键为 main * CMD_MULT + sub
+
+    public static void RegistLuaClass(LuaTable luaClass)
+    {
+        m_luaClass = luaClass;
+    }
 
     public static void RegistLuaReceiveFunc(PostReceiveBytes func)
     {
         m_luaReceive = func;
+    }
+
+    public static void RemoveReflect(int id, enSocketType socketType)
+    {
+        if (m_luaClass != null)
+        {
+            m_luaClass[id] = null;
+        }
+    }
+
+    public static Type GetPacketType(int mainID, int subID, enSocketType socketType)
+    {
+        return m_luaClass == null ? null : m_luaClass[mainID * CMD_MULT + subID] as Type;
     }
 
     /// <summary>

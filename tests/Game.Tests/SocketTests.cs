@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using LuaInterface;
 using UnityEngine;
 using Xunit;
 
@@ -171,6 +172,33 @@ public class SocketTests
         {
             group.CloseAll();
             server.Stop();
+        }
+    }
+
+    [Fact]
+    public void DispatchedPacketReachesTheLuaReceiverWithItsIds()
+    {
+        // Stands in for DelegateFactory's generated factory of this delegate type.
+        DelegateTraits<NetPacketCenter.PostReceiveBytes>.Init((func, self, flag) => p => func.Call(p));
+        using (LuaState state = new LuaState())
+        {
+            state.BeginModule(null);
+            NetPacketCenterWrap.Register(state);
+            state.EndModule();
+            try
+            {
+                state.DoString(@"
+                    NetPacketCenter.RegistLuaReceiveFunc(function(p)
+                        local ok, main, sub = NetPacketCenter.GetPacketID(p, 0, 0, 2)
+                        ids = ok and main * NetPacketCenter.CMD_MULT + sub
+                    end)");
+                NetPacketCenter.MessageDispatch(new PacketInfo(GameStartID, 0, new byte[0], Game));
+                Assert.Equal((double)((int)MsgID.MDM_GF_GAME * NetPacketCenter.CMD_MULT + (int)MsgID.CMD_S_GameStart), Convert.ToDouble(state["ids"]));
+            }
+            finally
+            {
+                NetPacketCenter.RegistLuaReceiveFunc(null);
+            }
         }
     }
 }
