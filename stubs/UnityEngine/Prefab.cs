@@ -85,7 +85,8 @@ namespace UnityEngine
         }
 
         // Strings, numbers, bools, enums; arrays of numbers for vectors and colours; lists; a
-        // GameObject or component as "path/from/root[:Type]"; other assets by Resources path.
+        // GameObject or component as "path/from/root[:Type]"; other assets by Resources path; an
+        // event as its persistent calls, ["path/from/root:Type.Method", ...].
         static object Value(JsonElement v, Type t, GameObject root)
         {
             Type e = Element(t);
@@ -102,6 +103,13 @@ namespace UnityEngine
                 return list;
             }
             if (typeof(Object).IsAssignableFrom(t)) return Reference(v.GetString(), t, root);
+            if (typeof(Events.UnityEventBase).IsAssignableFrom(t))
+            {
+                Events.UnityEventBase ev = (Events.UnityEventBase)Activator.CreateInstance(t);
+                foreach (string call in v.EnumerateArray().Select(x => x.GetString()))
+                    ev.AddPersistentCall(Reference(call.Substring(0, call.LastIndexOf('.')), typeof(Component), root), call.Substring(call.LastIndexOf('.') + 1));
+                return ev;
+            }
             if (v.ValueKind == JsonValueKind.Array) return Activator.CreateInstance(t, v.EnumerateArray().Select(x => (object)x.GetSingle()).ToArray());
             if (t.IsEnum) return Enum.Parse(t, v.ToString());
             return Convert.ChangeType(v.ToString(), t, CultureInfo.InvariantCulture);
@@ -154,8 +162,9 @@ namespace UnityEngine
         }
 
         // Copies what Unity serializes: the engine types' own state, and the game's public or
-        // [SerializeField] fields, of values, engine objects and arrays/lists of them. Other
-        // objects (dictionaries, events, delegates) keep the copy's own initial value.
+        // [SerializeField] fields, of values, engine objects and arrays/lists of them, and events'
+        // persistent calls. Other objects (dictionaries, delegates) keep the copy's own initial
+        // value.
         static void CopyFields(Object src, Object dst, Dictionary<Object, Object> map)
         {
             if (src is Transform s)
@@ -177,12 +186,19 @@ namespace UnityEngine
         static bool Copyable(Type t)
         {
             Type e = Element(t);
-            return e != null ? Copyable(e) : t.IsValueType || t == typeof(string) || typeof(Object).IsAssignableFrom(t);
+            return e != null ? Copyable(e) : t.IsValueType || t == typeof(string) || typeof(Object).IsAssignableFrom(t) || typeof(Events.UnityEventBase).IsAssignableFrom(t);
         }
 
         static object Map(object v, Dictionary<Object, Object> map)
         {
             if (v is Object o) return map.TryGetValue(o, out Object copy) ? copy : o;
+            if (v is Events.UnityEventBase ev)
+            {
+                Events.UnityEventBase c = (Events.UnityEventBase)Activator.CreateInstance(v.GetType());
+                c.m_Targets = (Object[])Map(ev.m_Targets, map);
+                c.m_Methods = ev.m_Methods;
+                return c;
+            }
             if (!(v is IList list)) return v;
             IList n = v is Array ? Array.CreateInstance(Element(v.GetType()), list.Count) : (IList)Activator.CreateInstance(v.GetType());
             for (int i = 0; i < list.Count; i++)

@@ -67,6 +67,6 @@ namespace UnityEngine
 
     public class Sprite : Object { }
     public class Texture2D : Object { }
-    public class Material : Object { }
+    public partial class Material : Object { }
     public class AudioClip : Object { }
 }

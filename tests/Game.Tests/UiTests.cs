@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Xunit;
+
+public class UiTests
+{
+    static void Click(GameObject go, PointerEventData data) { ExecuteEvents.Execute(go, data, ExecuteEvents.pointerClickHandler); }
+
+    [Fact]
+    public void AudioSettingsAreKeptAndTheSwitchSilencesSounds()
+    {
+        EngineLoop.Reset();
+        string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        string data = Environment.GetEnvironmentVariable("GAME_DATA_PATH"), persistent = Environment.GetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH");
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", dir + "/data");
+        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", dir + "/persistent");
+        try
+        {
+            Directory.CreateDirectory(dir + "/data/Resources/Sound");
+            File.WriteAllBytes(dir + "/data/Resources/Sound/click.wav", new byte[0]);
+            AudioManager.Instance.SetBgAudioVolume(0.3f);
+            AudioManager.Instance.SoundPow(false);
+
+            // The next run's manager reads the settings back when it starts.
+            EngineLoop.Reset();
+            AudioManager audio = AudioManager.Instance;
+            EngineLoop.Step(0.02f);
+            Assert.Equal(0.3f, audio.GetBgAudioVolume());
+            Assert.False(audio.isOpenSoundEffect);
+            AudioSource shot = audio.transform.Find("OneShot").GetComponent<AudioSource>();
+            audio.PlaySoundEffect("Sound/click");
+            Assert.False(shot.isPlaying);
+            audio.SoundPow(true);
+            audio.PlaySoundEffect("Sound/click");
+            Assert.True(shot.isPlaying);
+        }
+        finally
+        {
+            EngineLoop.Reset();
+            Environment.SetEnvironmentVariable("GAME_DATA_PATH", data);
+            Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", persistent);
+            Directory.Delete(dir, true);
+        }
+    }
+
+    [Fact]
+    public void EventTriggerListenerHandsPointerEventsWithTheirData()
+    {
+        EngineLoop.Reset();
+        GameObject fish = new GameObject("Fish");
+        PointerEventData clicked = null;
+        List<Vector2> dragged = new List<Vector2>();
+        EventTriggerListener.Get(fish).onClick = d => clicked = d;
+        EventTriggerListener.Get(fish).onDrag = d => dragged.Add(d.position);
+
+        PointerEventData data = new PointerEventData(EventSystem.current) { position = new Vector2(3, 4) };
+        Click(fish, data);
+        ExecuteEvents.Execute(fish, data, ExecuteEvents.dragHandler);
+        data.position = new Vector2(5, 6);
+        ExecuteEvents.Execute(fish, data, ExecuteEvents.dragHandler);
+
+        Assert.Same(data, clicked);
+        Assert.Equal(new[] { new Vector2(3, 4), new Vector2(5, 6) }, dragged);
+    }
+
+    [Fact]
+    public void UButtonIgnoresClicksWithinItsCooldown()
+    {
+        EngineLoop.Reset();
+        UButton button = new GameObject("Fire").AddComponent<UButton>();
+        int clicks = 0;
+        button.onClick.AddListener(() => clicks++);
+        PointerEventData data = new PointerEventData(EventSystem.current);
+        EngineLoop.Step(1f);
+
+        Click(button.gameObject, data);
+        EngineLoop.Step(0.3f);
+        Click(button.gameObject, data);
+        Assert.Equal(1, clicks);
+        EngineLoop.Step(0.3f);
+        Click(button.gameObject, data);
+        Assert.Equal(2, clicks);
+    }
+
+    [Fact]
+    public void EntityCameraFollowsItsTargetAtTheOffset()
+    {
+        EngineLoop.Reset();
+        GameObject fish = new GameObject("Fish");
+        EntityCamera follow = new GameObject("CameraRig").AddComponent<EntityCamera>();
+        follow.Camera = new GameObject("Camera").AddComponent<Camera>();
+        follow.Camera.transform.SetParent(follow.transform, false);
+        EngineLoop.Step(0.02f);
+
+        follow.SetCameraData(fish, 2f, 1, 30f, 0f, 8f);
+        Assert.True(follow.Camera.orthographic);
+        Assert.Equal(8f, follow.Camera.orthographicSize);
+        fish.transform.position = new Vector3(5, 0, 3);
+        EngineLoop.Step(0.02f);
+        Assert.Equal(new Vector3(5, 2, 3), follow.transform.position);
+        fish.transform.position = new Vector3(-1, 1, 0);
+        EngineLoop.Step(0.02f);
+        Assert.Equal(new Vector3(-1, 3, 0), follow.transform.position);
+    }
+
+    [Fact]
+    public void UScrollRectReportsAPullPastDropValueAndRefreshesOnRelease()
+    {
+        EngineLoop.Reset();
+        UScrollRect list = new GameObject("List", typeof(RectTransform)).AddComponent<UScrollRect>();
+        list.content = (RectTransform)new GameObject("Content", typeof(RectTransform)).transform;
+        list.content.SetParent(list.transform, false);
+        list.dropValue = 100;
+        List<bool> values = new List<bool>();
+        int refreshes = 0;
+        list.OnValue = v => values.Add(v);
+        list.OnRefresh = () => refreshes++;
+        EngineLoop.Step(0.02f);
+
+        PointerEventData data = new PointerEventData(EventSystem.current) { position = new Vector2(0, 500) };
+        ExecuteEvents.Execute(list.gameObject, data, ExecuteEvents.beginDragHandler);
+        data.position = new Vector2(0, 450);
+        ExecuteEvents.Execute(list.gameObject, data, ExecuteEvents.dragHandler);
+        EngineLoop.Step(0.02f);
+        Assert.Empty(values);
+        data.position = new Vector2(0, 380);
+        ExecuteEvents.Execute(list.gameObject, data, ExecuteEvents.dragHandler);
+        EngineLoop.Step(0.02f);
+        Assert.Equal(new[] { true }, values);
+        ExecuteEvents.Execute(list.gameObject, data, ExecuteEvents.endDragHandler);
+        Assert.Equal(1, refreshes);
+    }
+
+    [Fact]
+    public void ErrorPanelShowsALoggedExceptionUntilItsButtonIsClicked()
+    {
+        EngineLoop.Reset();
+        GameObject panel = ResourceMgr.Instance.LoadGameObject("UI/ErrorPanel", "ErrorPanel");
+        Assert.Equal(Vector3.zero, panel.transform.localScale);
+
+        Debug.LogException(new InvalidOperationException("net down"));
+        Assert.Equal(Vector3.one, panel.transform.localScale);
+        Assert.StartsWith("InvalidOperationException: net down\n", panel.transform.Find("BG/Scroll View/Viewport/Content").GetComponent<Text>().text);
+        Click(panel.transform.Find("BG/Button").gameObject, new PointerEventData(EventSystem.current));
+        Assert.Equal(Vector3.zero, panel.transform.localScale);
+    }
+}

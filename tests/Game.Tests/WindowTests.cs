@@ -1,0 +1,147 @@
+using System;
+using System.IO;
+using System.Reflection;
+using LuaInterface;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using Xunit;
+
+// Windows and popups through WindowMgr, UIMonoBehaviour and Lua, in a data folder of the test's
+// own: the shipped UI prefabs, a test window whose prefab names its Lua module, a Main.lua that
+// does nothing and an LGameMgr.lua counting what it is told.
+public class WindowTests : IDisposable
+{
+    const string Module = @"local M = {}
+M.__index = M
+function M.New() return setmetatable({ name = 'instance' }, M) end
+function M.Awake(self, behaviour, go) awakeSelf = self.name; self.behaviour = behaviour end
+function M.Start(self)
+    startSelf = self.name
+    self.behaviour:AddClickCall_L(self.behaviour.transform:Find('Btn_OK').gameObject, M.OnClickOK, self)
+end
+function M.OnClickOK(self, btn) clickSelf = self.name end
+function M.OnDestroy(self) destroySelf = self.name end
+return M";
+
+    const string LGameMgr = @"local M = {}
+function M.Start() end
+function M.OnUIOpen(ui) opened = (opened or 0) + 1 end
+function M.OnUIClose(ui) closed = (closed or 0) + 1 end
+return M";
+
+    const string Window = @"{""components"": [{""type"": ""RectTransform"", ""anchorMin"": [0, 0], ""anchorMax"": [1, 1]},
+    {""type"": ""UIMonoBehaviour"", ""LuaName"": ""UITestWindow""}],
+ ""children"": [{""name"": ""Btn_OK"", ""components"": [{""type"": ""Button""}]}]}";
+
+    readonly string m_Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+    readonly string m_Data = Environment.GetEnvironmentVariable("GAME_DATA_PATH");
+
+    public WindowTests()
+    {
+        Directory.CreateDirectory(m_Dir + "/Resources/UI");
+        foreach (string prefab in Directory.GetFiles(Application.dataPath + "/Resources/UI", "*.prefab"))
+            File.Copy(prefab, m_Dir + "/Resources/UI/" + Path.GetFileName(prefab));
+        Write("Resources/UI/UITestWindow.prefab", Window);
+        Write("Lua/Main.lua", "function Main() end");
+        Write("Lua/Global/LGameMgr.lua", LGameMgr);
+        Write("Lua/UI/UITestWindow.lua", Module);
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_Dir);
+
+        EngineLoop.Reset();
+        // WindowMgr keeps the Canvas of the scene it was made in.
+        typeof(Singletion<WindowMgr>).GetField("m_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        UiScene.Build();
+        GameMgr game = MonoSingletion<GameMgr>.Instance;
+        EngineLoop.Step(0.02f);
+        game.StartGame(false);
+    }
+
+    public void Dispose()
+    {
+        EngineLoop.Reset();
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_Data);
+        Directory.Delete(m_Dir, true);
+    }
+
+    void Write(string path, string text)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(m_Dir + "/" + path));
+        File.WriteAllText(m_Dir + "/" + path, text);
+    }
+
+    static LuaState Lua { get { return MonoSingletion<LuaManager>.Instance.GetLuaState(); } }
+
+    static void Click(GameObject go) { ExecuteEvents.Execute(go, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler); }
+
+    [Fact]
+    public void AWindowRunsItsLuaModuleInItsLayerAndTellsLuaWhenItCloses()
+    {
+        UIMonoBehaviour ui = Singletion<WindowMgr>.Instance.CreateUIByName("UITestWindow");
+        Assert.Same(GameObject.Find("Canvas/Main/WindowUI").transform, ui.transform.parent);
+        EngineLoop.Step(0.02f);
+        Assert.Equal("instance", Lua["awakeSelf"]);
+        Assert.Equal("instance", Lua["startSelf"]);
+        Assert.Equal(1, Convert.ToInt32(Lua["opened"]));
+
+        Click(ui.transform.Find("Btn_OK").gameObject);
+        Assert.Equal("instance", Lua["clickSelf"]);
+
+        ui.DoClose();
+        EngineLoop.Step(0.02f);
+        Assert.True(ui == null);
+        Assert.Equal("instance", Lua["destroySelf"]);
+        Assert.Equal(1, Convert.ToInt32(Lua["closed"]));
+    }
+
+    [Fact]
+    public void CloseAllLeavesTheLayersAboveWarningOpen()
+    {
+        WindowMgr windows = Singletion<WindowMgr>.Instance;
+        UIMonoBehaviour window = windows.CreateUIByName("UITestWindow");
+        UIMessageBox box = UIMessageBox.Show("?");
+        UISimpleMsg toast = UISimpleMsg.Show("!");
+
+        windows.CloseAll();
+        EngineLoop.Step(0.02f);
+        Assert.True(window == null);
+        Assert.False(box == null);
+        windows.CloseAll(true);
+        EngineLoop.Step(0.02f);
+        Assert.True(box == null);
+        Assert.False(toast == null);
+    }
+
+    [Fact]
+    public void MessageBoxOkRunsTheFirstCallbackAndCloses()
+    {
+        int sure = 0, cancel = 0;
+        UIMessageBox box = UIMessageBox.Show("Quit?", () => sure++, () => cancel++);
+        Assert.Same(GameObject.Find("Canvas/Main/Warning").transform, box.transform.parent);
+
+        Click(box.SureButton.gameObject);
+        Assert.Equal(1, sure);
+        Assert.Equal(0, cancel);
+        for (int i = 0; i < 30; i++) EngineLoop.Step(1 / 60f);
+        Assert.True(box == null);
+    }
+
+    [Fact]
+    public void NetLoadingEndsWithItsPacketOrItsTimeout()
+    {
+        WindowMgr windows = Singletion<WindowMgr>.Instance;
+        UINetLoading.StartLoading(5f, 77u);
+        UIMonoBehaviour loading = windows.GetUIByName("UINetLoading");
+        EngineLoop.Step(1f);
+        NetPacketCenter.MessageDispatch(new PacketInfo(77, 0, new byte[0], 0));
+        EngineLoop.Step(0.02f);
+        Assert.True(loading == null);
+
+        UINetLoading.StartLoading(1f, 78u);
+        loading = windows.GetUIByName("UINetLoading");
+        EngineLoop.Step(0.5f);
+        Assert.False(loading == null);
+        EngineLoop.Step(0.6f);
+        EngineLoop.Step(0.02f);
+        Assert.True(loading == null);
+    }
+}
