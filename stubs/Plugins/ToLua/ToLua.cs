@@ -147,7 +147,7 @@ namespace LuaInterface
         public static object CheckObject<T>(IntPtr L, int pos) { return CheckObject(L, pos, typeof(T)); }
         public static T[] CheckObjectArray<T>(IntPtr L, int pos) { return (T[])CheckObject(L, pos, typeof(T[])); }
         public static T[] ToNumberArray<T>(IntPtr L, int pos) { return (T[])CheckObject(L, pos, typeof(T[])); }
-        public static Delegate CheckDelegate<T>(IntPtr L, int pos) { return (Delegate)CheckObject(L, pos, typeof(T)); }
+        public static T CheckDelegate<T>(IntPtr L, int pos) where T : Delegate { return (T)CheckObject(L, pos, typeof(T)); }
         public static string CheckString(IntPtr L, int pos) { return (string)CheckObject(L, pos, typeof(string)); }
         public static byte[] CheckByteBuffer(IntPtr L, int pos) { return (byte[])CheckObject(L, pos, typeof(byte[])); }
         public static char[] CheckCharBuffer(IntPtr L, int pos) { return (char[])CheckObject(L, pos, typeof(char[])); }
