@@ -11,7 +11,6 @@ namespace UnityEngine
     public class CapsuleCollider : Collider { }
     public class CharacterController : Collider { }
     public class ParticleSystem : Component { }
-    public class Shader : Object { }
     public class TrackedReference { }
     public sealed class Ping { }
     public static class Physics { }
