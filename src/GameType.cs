@@ -1,0 +1,6 @@
+public enum GameType
+{
+    Online,
+    Local,
+    Editor
+}
