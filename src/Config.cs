@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using PelroTo;
-using Debugger;
 /// <summary>
 /// Loads fish, collider, path and bullet data once when the update cycle starts and keeps lookups
 /// keyed by name or id.

@@ -13,7 +13,7 @@ public class StorePath : MonoBehaviour
     {
         CreatePath create = GetComponent<CreatePath>();
         create.OnCreatePath();
-        SinglePath path = new SinglePath() { PathName = name, SpeedScale = 1 };
+        SinglePath path = new SinglePath() { PathName = name, Offset = new Vec3(), SpeedScale = 1 };
         foreach (Vector3 p in create.pathListVec3)
         {
             path.PathPointList.Add(new PathPoint() { Point = new Vec3() { X = p.x, Y = p.y, Z = p.z } });

@@ -166,6 +166,14 @@ namespace UnityEngine
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 
+        // A primitive is an object with a MeshRenderer; its mesh and collider are not kept.
+        public static GameObject CreatePrimitive(PrimitiveType type)
+        {
+            GameObject go = new GameObject(type.ToString());
+            go.AddComponent<MeshRenderer>();
+            return go;
+        }
+
         public static GameObject Find(string name)
         {
             if (string.IsNullOrEmpty(name)) return null;
