@@ -31,6 +31,7 @@ public class FishEditorMgr : BaseMgr
     public override void EnterGame()
     {
         gameClient = curScene.GetComponentInChildren<GameClient>();
+        mainUpdate = curScene.GetComponentInChildren<MainUpdate>();
         Robot[] tempList = curScene.GetComponentsInChildren<Robot>();
         robots = new List<Robot>();
         foreach (Robot robot in tempList)
