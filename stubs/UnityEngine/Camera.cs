@@ -10,6 +10,12 @@ namespace UnityEngine
         public float nearClipPlane { get; set; } = 0.3f;
         public float farClipPlane { get; set; } = 1000f;
 
+        // The first enabled camera tagged "MainCamera", as in Unity.
+        public static Camera main
+        {
+            get { return System.Array.Find(FindObjectsOfType<Camera>(), c => c.CompareTag("MainCamera")); }
+        }
+
         // Half the view's height at distance z in front of the camera.
         float HalfHeight(float z) { return orthographic ? orthographicSize : z * Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad); }
 
