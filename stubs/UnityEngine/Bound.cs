@@ -11,6 +11,9 @@ namespace UnityEngine
     public class CapsuleCollider : Collider { }
     public class CharacterController : Collider { }
     public class ParticleSystem : Component { }
+    public class ParticleSystemRenderer : Renderer { }
+    public class SkinnedMeshRenderer : Renderer { }
+    public class SpriteRenderer : Renderer { }
     public class TrackedReference { }
     public sealed class Ping { }
     public static class Physics { }
@@ -31,6 +34,33 @@ namespace UnityEngine
         SolidColor = 2,
         Depth = 3,
         Nothing = 4
+    }
+
+    public enum WrapMode
+    {
+        Default = 0,
+        Once = 1,
+        Loop = 2,
+        PingPong = 4,
+        ClampForever = 8
+    }
+
+    public enum QueueMode
+    {
+        CompleteOthers = 0,
+        PlayNow = 5
+    }
+
+    public enum PlayMode
+    {
+        StopSameLayer = 0,
+        StopAll = 4
+    }
+
+    public enum AnimationBlendMode
+    {
+        Blend = 0,
+        Additive = 1
     }
 
     public enum BlendWeights
