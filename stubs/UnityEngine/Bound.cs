@@ -15,6 +15,7 @@ namespace UnityEngine
     public class SkinnedMeshRenderer : Renderer { }
     public class SpriteRenderer : Renderer { }
     public class TrackedReference { }
+    public class RectOffset { }
     public sealed class Ping { }
     public static class Physics { }
     public static class SystemInfo { }

@@ -4,6 +4,8 @@ namespace UnityEngine
 {
     public class Camera : Behaviour
     {
+        public delegate void CameraCallback(Camera cam);
+
         public bool orthographic { get; set; }
         public float orthographicSize { get; set; } = 5f;
         public float fieldOfView { get; set; } = 60f;

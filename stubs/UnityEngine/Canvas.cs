@@ -3,6 +3,8 @@ namespace UnityEngine
 {
     public sealed class Canvas : Behaviour
     {
+        public delegate void WillRenderCanvases();
+
         public float scaleFactor { get; set; } = 1f;
     }
 }

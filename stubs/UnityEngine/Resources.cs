@@ -68,5 +68,9 @@ namespace UnityEngine
     public class Sprite : Object { }
     public class Texture2D : Object { }
     public partial class Material : Object { }
-    public class AudioClip : Object { }
+    public class AudioClip : Object
+    {
+        public delegate void PCMReaderCallback(float[] data);
+        public delegate void PCMSetPositionCallback(int position);
+    }
 }
