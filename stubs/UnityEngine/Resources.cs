@@ -65,8 +65,6 @@ namespace UnityEngine
         public string text { get { return Encoding.UTF8.GetString(m_Bytes); } }
     }
 
-    public class Sprite : Object { }
-    public class Texture2D : Object { }
     public class Material : Object { }
     public class AudioClip : Object { }
 }
