@@ -109,6 +109,8 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
     //回调下载结果 
     private void OnDownLoadText(HTTPRequest request, HTTPResponse resp)
     {
+        if (request.Tag == null)// stopped
+            return;
         var requestData = (RequestData)request.Tag;
         // The entry is removed before any callback runs, so calling StopRequest with this id from
         // inside a callback finds nothing.
@@ -151,6 +153,8 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
     //回调下载结果(断点下载)
     private void OnDownLoadFileFragments(HTTPRequest request, HTTPResponse resp)
     {
+        if (request.Tag == null)// stopped
+            return;
         var requestData = (RequestData)request.Tag;
         if (resp != null)
         {
