@@ -65,6 +65,6 @@ namespace UnityEngine
         public string text { get { return Encoding.UTF8.GetString(m_Bytes); } }
     }
 
-    public class Material : Object { }
+    public partial class Material : Object { }
     public class AudioClip : Object { }
 }
