@@ -7,6 +7,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 // A file server on loopback: path -> body, other paths answer 404; Gate holds answers back.
@@ -150,5 +151,44 @@ public class HttpTests : IDisposable
         LoopbackServer.StepUntil(() => m_Server.Answered == 1);
         for (int i = 0; i < 5; i++) EngineLoop.Step(0.02f);
         Assert.Empty(m_Got);
+    }
+}
+
+public class WXHeadsTests : IDisposable
+{
+    readonly LoopbackServer m_Server = new LoopbackServer();
+
+    public void Dispose() { m_Server.Dispose(); }
+
+    static Image NewImage() { return new GameObject("Head").AddComponent<Image>(); }
+
+    [Fact]
+    public void AvatarDownloadsToAnImageAndIsThenTakenFromTheCache()
+    {
+        EngineLoop.Reset();
+        // A PNG's signature and header chunk: 4 x 3 pixels.
+        m_Server.Files["/head/1.png"] = new byte[] { 137, 80, 78, 71, 13, 10, 26, 10, 0, 0, 0, 13, 73, 72, 68, 82, 0, 0, 0, 4, 0, 0, 0, 3, 8, 6, 0, 0, 0 };
+        Image first = NewImage(), second = NewImage();
+        WXHeadsMgr.Instance.GetWXHead(m_Server.Url + "head/1.png", first);
+        LoopbackServer.StepUntil(() => first.sprite != null);
+        Assert.Equal(new Rect(0, 0, 4, 3), first.sprite.rect);
+
+        WXHeadsMgr.Instance.GetWXHead(m_Server.Url + "head/1.png", second);
+        Assert.Same(first.sprite, second.sprite);
+        Assert.Equal(1, m_Server.Received);
+    }
+
+    [Fact]
+    public void QRCodeOfAStringHasTheSizeAskedFor()
+    {
+        EngineLoop.Reset();
+        Image image = NewImage();
+        WXHeadsMgr.Instance.SetShareQRTexture("http://127.0.0.1/share?id=7", image);
+        Texture2D tex = image.sprite.texture;
+        Assert.Equal(new[] { 256, 256 }, new[] { tex.width, tex.height });
+        Color32[] pixels = tex.GetPixels32();
+        // A one-module white margin: the corners are white, the finder pattern beside them black.
+        Assert.Equal(255, pixels[0].r);
+        Assert.Contains(pixels, p => p.r == 0);
     }
 }
