@@ -16,6 +16,7 @@ namespace UnityEngine
     public class SpriteRenderer : Renderer { }
     public class TrackedReference { }
     public class RectOffset { }
+    public class RenderTexture : Texture { }
     public sealed class Ping { }
     public static class Physics { }
     public static class SystemInfo { }

@@ -1,0 +1,11 @@
+using System;
+using LuaInterface;
+
+public class UnityEngine_QualitySettingsWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginStaticLibs("QualitySettings");
+		L.EndStaticLibs();
+	}
+}
