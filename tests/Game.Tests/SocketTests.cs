@@ -178,8 +178,7 @@ public class SocketTests
     [Fact]
     public void DispatchedPacketReachesTheLuaReceiverWithItsIds()
     {
-        // Stands in for DelegateFactory's generated factory of this delegate type.
-        DelegateTraits<NetPacketCenter.PostReceiveBytes>.Init((func, self, flag) => p => func.Call(p));
+        DelegateFactory.Init();
         using (LuaState state = new LuaState())
         {
             state.BeginModule(null);

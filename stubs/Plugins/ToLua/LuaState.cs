@@ -13,7 +13,7 @@ namespace LuaInterface
     {
         const int REG = LuaIndexes.LUA_REGISTRYINDEX;
         const string Boot = @"
-local gc, tostr, loader, dcall, toint = ...
+local gc, tostr, loader, dcall, toint, typeofc = ...
 local rawget, rawset, type, error, tostring, getmetatable, setmetatable = rawget, rawset, type, error, tostring, getmetatable, setmetatable
 local classes, cache = {}, setmetatable({}, {__mode = 'v'})
 local function check(ok, ...) if ok then return ... end error((...), 2) end
@@ -65,6 +65,11 @@ local object = newclass(nil, nil, 'System.Object')
 local enum = newclass(nil, nil, 'System.Enum', {'System.ValueType', 'System.Object'})
 rawset(enum, 'ToInt', wrap(toint))
 local delegate = newclass(nil, nil, 'System.Delegate', {'System.Object'})
+typeofc = wrap(typeofc)
+function typeof(c)
+  if type(c) == 'string' then return typeofc(c) end
+  for k, v in pairs(classes) do if v == c then return typeofc(k) end end
+end
 rawset(delegate, '__call', wrap(dcall))
 table.insert(package.searchers, 2, wrap(loader))
 local function path(name)
@@ -111,9 +116,9 @@ return wrap, newclass, function(m) return debug.traceback(tostring(m), 2) end, c
             Main = this;
             byte[] boot = Encoding.UTF8.GetBytes(Boot);
             LuaDLL.luaL_loadbufferx(L, boot, (nuint)boot.Length, "=tolua", null);
-            foreach (LuaCSFunction f in new LuaCSFunction[] { ToLua.Destroy, ToLua.op_ToString, Loader, DelegateCall, EnumToInt })
+            foreach (LuaCSFunction f in new LuaCSFunction[] { ToLua.Destroy, ToLua.op_ToString, Loader, DelegateCall, EnumToInt, TypeOf })
                 PushRaw(f);
-            if (LuaDLL.lua_pcallk(L, 5, 13, 0, IntPtr.Zero, IntPtr.Zero) != 0) throw new LuaException(LuaDLL.lua_tostring(L, -1));
+            if (LuaDLL.lua_pcallk(L, 6, 13, 0, IntPtr.Zero, IntPtr.Zero) != 0) throw new LuaException(LuaDLL.lua_tostring(L, -1));
             foreach (Type t in new[] { typeof(Delegate), typeof(Enum), typeof(object) }) m_classes[t] = Ref();
             m_require = Ref(); m_callg = Ref(); m_setpath = Ref(); m_path = Ref(); m_set = Ref(); m_get = Ref();
             m_cache = Ref(); m_tb = Ref(); m_newclass = Ref(); m_wrap = Ref();
@@ -315,6 +320,15 @@ return wrap, newclass, function(m) return debug.traceback(tostring(m), 2) end, c
             if (m.ReturnType == typeof(void)) return 0;
             ToLua.Push(L, r);
             return 1;
+        }
+
+        // typeof(ClassTable) or typeof("Full.Name"): the registered System.Type.
+        static int TypeOf(IntPtr L)
+        {
+            string name = ToLua.CheckString(L, 1);
+            foreach (Type t in Get(L).m_classes.Keys)
+                if (t.FullName == name) { ToLua.Push(L, t); return 1; }
+            return 0;
         }
 
         static int EnumToInt(IntPtr L)

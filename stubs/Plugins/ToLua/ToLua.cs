@@ -221,6 +221,24 @@ namespace LuaInterface
             return true;
         }
 
+        // Value-type tables are told apart by their fields: x,y for Vector2, z for Vector3, w for
+        // Vector4 and Quaternion, r for Color.
+        static bool FitsFields(IntPtr L, int pos, Type t)
+        {
+            if (t == typeof(LuaTable)) return true;
+            if (t == typeof(Color)) return Has(L, pos, "r");
+            bool z = Has(L, pos, "z"), w = Has(L, pos, "w");
+            if (t == typeof(Vector2)) return Has(L, pos, "x") && !z;
+            return t == typeof(Vector3) ? z && !w : w;
+        }
+
+        static bool Has(IntPtr L, int pos, string name)
+        {
+            bool has = LuaDLL.lua_getfield(L, pos, name) != (int)LuaTypes.LUA_TNIL;
+            LuaDLL.lua_settop(L, -2);
+            return has;
+        }
+
         public static bool CheckEnumType(Type t, IntPtr L, int pos) { return Is(L, pos, t); }
         public static bool CheckDelegateType(Type t, IntPtr L, int pos) { return Is(L, pos, t); }
 
@@ -237,7 +255,7 @@ namespace LuaInterface
                 case LuaTypes.LUA_TNUMBER: return (u.IsPrimitive && u != typeof(bool)) || u.IsEnum || u == typeof(decimal);
                 case LuaTypes.LUA_TSTRING: return u == typeof(string) || u == typeof(byte[]) || u == typeof(char[]) || u == typeof(LuaByteBuffer);
                 case LuaTypes.LUA_TBOOLEAN: return u == typeof(bool);
-                case LuaTypes.LUA_TTABLE: return u.IsArray || s_tableTypes.Contains(u);
+                case LuaTypes.LUA_TTABLE: return u.IsArray || (s_tableTypes.Contains(u) && FitsFields(L, pos, u));
                 case LuaTypes.LUA_TFUNCTION: return u == typeof(LuaFunction) || typeof(Delegate).IsAssignableFrom(u);
                 case LuaTypes.LUA_TUSERDATA: return u.IsInstanceOfType(ToLua.ToObject(L, pos));
                 default: return false;
