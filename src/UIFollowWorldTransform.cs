@@ -24,4 +24,22 @@ public class UIFollowWorldTransform : MonoBehaviour
         _gameOffset = gameOffset;
         _uiOffset = uiOffset;
     }
+
+    void LateUpdate()
+    {
+        Camera worldCamera = Camera.main;
+        if (_worldTarget == null || worldCamera == null)
+            return;
+        // The target's screen point, on the UI camera's plane of this object, or on the screen
+        // for an overlay canvas.
+        Vector3 screen = worldCamera.WorldToScreenPoint(_worldTarget.position + _gameOffset);
+        if (_uiCamera != null)
+        {
+            screen.z = _uiCamera.WorldToScreenPoint(transform.position).z;
+            transform.position = _uiCamera.ScreenToWorldPoint(screen);
+        }
+        else
+            transform.position = new Vector3(screen.x, screen.y, transform.position.z);
+        transform.localPosition += (Vector3)_uiOffset;
+    }
 }

@@ -108,6 +108,23 @@ public class UiTests
     }
 
     [Fact]
+    public void UIFollowWorldTransformKeepsTheTargetsScreenPointPlusItsOffset()
+    {
+        EngineLoop.Reset();
+        Camera world = new GameObject("Main Camera").AddComponent<Camera>();
+        world.tag = "MainCamera";
+        world.transform.position = new Vector3(0, 0, -10);
+        GameObject fish = new GameObject("Fish");
+        UIFollowWorldTransform label = UIFollowWorldTransform.Get(new GameObject("Label"));
+        label.Init(null, fish.transform, Vector3.zero, new Vector2(0, 20));
+        EngineLoop.Step(0.02f);
+        Assert.Equal(new Vector3(Screen.width / 2f, Screen.height / 2f + 20, 0), label.transform.position);
+        fish.transform.position = new Vector3(1, 0, 0);
+        EngineLoop.Step(0.02f);
+        Assert.Equal(world.WorldToScreenPoint(fish.transform.position).x, label.transform.position.x, 3);
+    }
+
+    [Fact]
     public void UScrollRectReportsAPullPastDropValueAndRefreshesOnRelease()
     {
         EngineLoop.Reset();
