@@ -155,7 +155,8 @@ public class TCPClientMgr : Singletion<TCPClientMgr>
     /// </summary>
     public void Update()
     {
-        foreach (KeyValuePair<int, WebClientGroup> pair in m_clients)
+        // A copy: a callback may add a group (connect another socket type).
+        foreach (KeyValuePair<int, WebClientGroup> pair in new List<KeyValuePair<int, WebClientGroup>>(m_clients))
         {
             if (pair.Value != null)
             {

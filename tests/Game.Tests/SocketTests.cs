@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
@@ -7,27 +8,27 @@ using LuaInterface;
 using UnityEngine;
 using Xunit;
 
-// Through WebClientGroup, as TCPClientMgr drives it (TCPClientMgr waits for UINetLoading).
+// Through TCPClientMgr as GameMgr pumps it each frame, and the rules of WebClientGroup under it.
 public class SocketTests
 {
-    const int Game = (int)enSocketType.Game;
+    const int Game = (int)enSocketType.Game, Login = (int)enSocketType.Login;
     static readonly uint GameStartID = ProtoUtil.MakeInt32((ushort)MsgID.MDM_GF_GAME, (ushort)MsgID.CMD_S_GameStart);
 
-    // Frames (engine, then the group, as GameMgr.Update does) until done, for at most 5 s.
-    static bool Frames(WebClientGroup group, Func<bool> done, float dt = 1f / 60f)
+    // Frames (engine, then pump) until done, for at most 5 s.
+    internal static bool Frames(Func<bool> done, float dt = 1f / 60f, Action pump = null)
     {
         Stopwatch clock = Stopwatch.StartNew();
         while (clock.ElapsedMilliseconds < 5000)
         {
             EngineLoop.Step(dt);
-            group.Update();
+            if (pump != null) pump();
             if (done()) return true;
             Thread.Sleep(1);
         }
         return false;
     }
 
-    static int Port(TcpListener listener) { return ((IPEndPoint)listener.LocalEndpoint).Port; }
+    internal static int Port(TcpListener listener) { return ((IPEndPoint)listener.LocalEndpoint).Port; }
 
     static int FreePort()
     {
@@ -48,43 +49,66 @@ public class SocketTests
         return group;
     }
 
+    static bool Frames(WebClientGroup group, Func<bool> done, float dt = 1f / 60f) { return Frames(done, dt, group.Update); }
+
     [Fact]
-    public void EchoedPacketReachesItsListenerAndHeartbeatRuns()
+    public void EchoedReplyEndsTheLoadingAndReachesItsListenerAndHeartbeatRuns()
     {
-        EngineLoop.Reset();
-        TcpListener server = EchoServer.Start(0);
-        int[] results;
-        WebClientGroup group = Group(Port(server), out results);
-        PacketInfo got = null;
-        int removedCalls = 0, heartbeats = 0;
-        Action<PacketInfo> listener = p => got = p, removed = p => removedCalls++, heartbeat = p => heartbeats++;
-        uint heartbeatID = ProtoUtil.MakeInt32((ushort)MsgID.MDM_KN_COMMAND, (ushort)MsgID.SUB_KN_DETECT_SOCKET);
-        try
+        using (new GameFolder())
         {
-            Assert.True(Frames(group, () => results[0] > 0));
-            Assert.True(group.isConnect);
+            TcpListener server = EchoServer.Start(0);
+            string port = Port(server).ToString();
+            TCPClientMgr mgr = Singletion<TCPClientMgr>.Instance;
+            List<string> seen = new List<string>();
+            Application.LogCallback logged = (text, stack, type) => { if (type == LogType.Exception) seen.Add(text); };
+            Application.logMessageReceived += logged;
+            // After login, the login's connect callback sets up and connects the game socket.
+            mgr.OnSocketConnectResult = g =>
+            {
+                seen.Add(g.socketType + " " + g.isConnect);
+                if (g.socketType != Login) return;
+                mgr.AddIpToPool(Game, "127.0.0.1", port);
+                mgr.ConnectSocket(Game, 1);
+            };
+            mgr.OnSocketHasError = g => seen.Add("error");
+            PacketInfo got = null;
+            int removedCalls = 0, heartbeats = 0;
+            Action<PacketInfo> listener = p => got = p, removed = p => removedCalls++, heartbeat = p => heartbeats++;
+            uint heartbeatID = ProtoUtil.MakeInt32((ushort)MsgID.MDM_KN_COMMAND, (ushort)MsgID.SUB_KN_DETECT_SOCKET);
+            try
+            {
+                mgr.AddIpToPool(Login, "127.0.0.1", port);
+                mgr.ConnectSocket(Login, 1);
+                Assert.True(Frames(() => mgr.SocketConnected(Game)));
+                Assert.Equal(new[] { Login + " True", Game + " True" }, seen);
 
-            NetPacketCenter.RegisterRequest(GameStartID, listener);
-            NetPacketCenter.RegisterRequest(GameStartID, removed);
-            NetPacketCenter.UnRegisterRequest(GameStartID, removed);
-            byte[] body = { 1, 2, 3, 250, 0, 7 };
-            group.SendPacket(new PacketInfo(GameStartID, 0, body, Game));
-            Assert.True(Frames(group, () => got != null));
-            Assert.Equal(body, got.PacketBytes);
-            Assert.Equal(0, removedCalls);
+                NetPacketCenter.RegisterRequest(GameStartID, listener);
+                NetPacketCenter.RegisterRequest(GameStartID, removed);
+                NetPacketCenter.UnRegisterRequest(GameStartID, removed);
+                byte[] body = { 1, 2, 3, 250, 0, 7 };
+                mgr.SendPacket(GameStartID, body, Game, GameStartID);
+                UIMonoBehaviour loading = Singletion<WindowMgr>.Instance.GetUIByName("UINetLoading");
+                Assert.False(loading == null);
+                Assert.True(Frames(() => got != null));
+                Assert.Equal(body, got.PacketBytes);
+                Assert.Equal(0, removedCalls);
+                EngineLoop.Step(0.02f);
+                Assert.True(loading == null);
 
-            NetPacketCenter.RegisterRequest(heartbeatID, heartbeat);
-            group.StartHeatBeat();
-            Assert.True(Frames(group, () => heartbeats > 0, 0.5f));
-            Assert.Equal(1, results[0]);
-            Assert.Equal(0, results[1]);
-        }
-        finally
-        {
-            NetPacketCenter.DelRegisterRequest(GameStartID);
-            NetPacketCenter.DelRegisterRequest(heartbeatID);
-            group.CloseAll();
-            server.Stop();
+                NetPacketCenter.RegisterRequest(heartbeatID, heartbeat);
+                mgr.StartHeatBeat(Game);
+                Assert.True(Frames(() => heartbeats > 0, 0.5f));
+                Assert.Equal(2, seen.Count);
+            }
+            finally
+            {
+                Application.logMessageReceived -= logged;
+                NetPacketCenter.DelRegisterRequest(GameStartID);
+                NetPacketCenter.DelRegisterRequest(heartbeatID);
+                mgr.OnDestroy();
+                mgr.ClearIpPool();
+                server.Stop();
+            }
         }
     }
 

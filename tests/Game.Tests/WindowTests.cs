@@ -1,14 +1,11 @@
 using System;
-using System.IO;
-using System.Reflection;
 using LuaInterface;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using Xunit;
 
-// Windows and popups through WindowMgr, UIMonoBehaviour and Lua, in a data folder of the test's
-// own: the shipped UI prefabs, a test window whose prefab names its Lua module, a Main.lua that
-// does nothing and an LGameMgr.lua counting what it is told.
+// Windows and popups through WindowMgr, UIMonoBehaviour and Lua, in a GameFolder with a test
+// window whose prefab names its Lua module and an LGameMgr.lua counting what it is told.
 public class WindowTests : IDisposable
 {
     const string Module = @"local M = {}
@@ -33,41 +30,10 @@ return M";
     {""type"": ""UIMonoBehaviour"", ""LuaName"": ""UITestWindow""}],
  ""children"": [{""name"": ""Btn_OK"", ""components"": [{""type"": ""Button""}]}]}";
 
-    readonly string m_Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-    readonly string m_Data = Environment.GetEnvironmentVariable("GAME_DATA_PATH");
+    readonly GameFolder m_Game = new GameFolder("Resources/UI/UITestWindow.prefab", Window,
+        "Lua/Global/LGameMgr.lua", LGameMgr, "Lua/UI/UITestWindow.lua", Module);
 
-    public WindowTests()
-    {
-        Directory.CreateDirectory(m_Dir + "/Resources/UI");
-        foreach (string prefab in Directory.GetFiles(Application.dataPath + "/Resources/UI", "*.prefab"))
-            File.Copy(prefab, m_Dir + "/Resources/UI/" + Path.GetFileName(prefab));
-        Write("Resources/UI/UITestWindow.prefab", Window);
-        Write("Lua/Main.lua", "function Main() end");
-        Write("Lua/Global/LGameMgr.lua", LGameMgr);
-        Write("Lua/UI/UITestWindow.lua", Module);
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_Dir);
-
-        EngineLoop.Reset();
-        // WindowMgr keeps the Canvas of the scene it was made in.
-        typeof(Singletion<WindowMgr>).GetField("m_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        UiScene.Build();
-        GameMgr game = MonoSingletion<GameMgr>.Instance;
-        EngineLoop.Step(0.02f);
-        game.StartGame(false);
-    }
-
-    public void Dispose()
-    {
-        EngineLoop.Reset();
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_Data);
-        Directory.Delete(m_Dir, true);
-    }
-
-    void Write(string path, string text)
-    {
-        Directory.CreateDirectory(Path.GetDirectoryName(m_Dir + "/" + path));
-        File.WriteAllText(m_Dir + "/" + path, text);
-    }
+    public void Dispose() { m_Game.Dispose(); }
 
     static LuaState Lua { get { return MonoSingletion<LuaManager>.Instance.GetLuaState(); } }
 
