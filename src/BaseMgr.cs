@@ -283,6 +283,7 @@ public class BaseMgr
         DelRegisterNetProtoListener(MsgID.CMD_S_FastEscape);
         DelRegisterNetProtoListener(MsgID.CMD_S_RootNotify);
         DelRegisterNetProtoListener(MsgID.CMD_S_CatchFish);
+        DelRegisterNetProtoListener(MsgID.CMD_S_EndZuanTou);
         DelRegisterNetProtoListener(MsgID.CMD_S_FishGroupTest); //鱼群
     }
 

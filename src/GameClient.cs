@@ -615,7 +615,7 @@ public class GameClient : MonoBehaviour,UpdateInterface
 	{
 		if (message != null && message != string.Empty)
 		{
-			FishHelper.CallLuaFunction("FishMessage", fishID, message);
+			FishHelper.CallLuaFunction<int, string>("FishMessage", fishID, message);
 		}
 	}
 

@@ -4,23 +4,23 @@ using UnityEngine;
 using Xunit;
 
 // The fish scene as Lua drives it through FishHelper; the scripts' manager module (LBattleMgr)
-// records every call it gets. Needs GameClient, FishHelper and BaseMgr in the build.
+// records every call it gets.
 public class FishGameTests
 {
     const string Recorder = @"
         LBattleMgr = { log = {} }
-        for _, name in ipairs({ 'CreateFish', 'FishUpdate', 'CreateBull', 'CollideFish', 'FishDie' }) do
+        for _, name in ipairs({ 'CreateFish', 'FishUpdate', 'CreateBull', 'CollideFish', 'FishDie', 'FishMessage' }) do
             LBattleMgr.log[name] = {}
             LBattleMgr[name] = function(...) table.insert(LBattleMgr.log[name], { ... }) end
         end";
 
-    static void Frames(int n)
+    internal static void Frames(int n)
     {
         for (int i = 0; i < n; i++) EngineLoop.Step(1f / 60f);
     }
 
     // The arguments of each call of that name.
-    static List<object[]> Calls(LuaState lua, string name)
+    internal static List<object[]> Calls(LuaState lua, string name)
     {
         List<object[]> calls = new List<object[]>();
         LuaTable log = (LuaTable)lua.GetTable("LBattleMgr.log")[name];
@@ -35,7 +35,7 @@ public class FishGameTests
         return (FishItem)updates.FindLast(u => ((FishItem)u[0]).FishId == fishId)[0];
     }
 
-    static GameObject Start(LuaState lua, GameType type)
+    internal static GameObject Start(LuaState lua, GameType type)
     {
         EngineLoop.Reset();
         lua.DoString(Recorder);
