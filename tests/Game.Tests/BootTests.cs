@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+// The boot as the example runs it (Boot), with the shipped scripts, its update check asking a
+// loopback server that has no list, and a persistent folder of the test's own.
+public class BootTests : IDisposable
+{
+    readonly LoopbackServer m_Server = new LoopbackServer();
+    readonly string m_Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+    readonly string m_Persistent = Environment.GetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH");
+    readonly List<string> m_Log = new List<string>();
+
+    public BootTests()
+    {
+        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", m_Dir);
+        Environment.SetEnvironmentVariable("GAME_UPDATE_URL", m_Server.Url);
+        EngineLoop.Reset();
+        typeof(Singletion<WindowMgr>).GetField("m_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        Application.logMessageReceived += Keep;
+    }
+
+    public void Dispose()
+    {
+        Application.logMessageReceived -= Keep;
+        EngineLoop.Reset();
+        m_Server.Dispose();
+        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", m_Persistent);
+        Environment.SetEnvironmentVariable("GAME_UPDATE_URL", null);
+        Directory.Delete(m_Dir, true);
+    }
+
+    void Keep(string text, string stack, LogType type) { m_Log.Add(text); }
+
+    int Logged(string text) { return m_Log.FindAll(l => l == text).Count; }
+
+    [Fact]
+    public void GameBootsThroughTheUpdateCheckAndTellsLuaUntilItQuits()
+    {
+        Boot.Game();
+        EngineLoop.Step(0.02f);
+        LuaManager lua = MonoSingletion<LuaManager>.Instance;
+        LuaInterface.LuaState first = lua.GetLuaState();
+        Assert.Equal(1, Logged("Main: checking for updates"));
+        LoopbackServer.StepUntil(() => Logged("LGameMgr.Start") == 1);
+        Assert.NotSame(first, lua.GetLuaState());
+
+        Singletion<WindowMgr>.Instance.CreateUIByName("UISimpleMsg");
+        Assert.Equal(1, Logged("LGameMgr.OnUIOpen UI/UISimpleMsg"));
+        MonoSingletion<GameMgr>.Instance.OnNativeMsgGet("6", "ready");
+        Assert.Equal(1, Logged("LGameMgr.OnNativeMsgGet 6 ready"));
+
+        Boot.Lines.Enqueue("esc");
+        for (int i = 0; i < 3; i++)
+        {
+            Boot.Keys();
+            EngineLoop.Step(0.02f);
+        }
+        Assert.Equal(1, Logged("LGameMgr.OnReturn"));
+
+        Boot.Lines.Enqueue("quit");
+        Boot.Keys();
+        Assert.True(EngineLoop.quitRequested);
+        EngineLoop.Shutdown();
+        Assert.Equal(1, Logged("LGameMgr.OnDestory"));
+        Assert.Null(lua.GetLuaState());
+    }
+}
