@@ -5,19 +5,28 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-// The boot as the example runs it (Boot), with the shipped scripts, its update check asking a
-// loopback server that has no list, and a persistent folder of the test's own.
+// The boot as the example runs it (Boot), in a data folder of the test's own: the shipped scripts
+// and UI prefabs, and an HttpConfig.lua pointing at a loopback server that has no update list.
 public class BootTests : IDisposable
 {
     readonly LoopbackServer m_Server = new LoopbackServer();
     readonly string m_Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+    readonly string m_Data = Environment.GetEnvironmentVariable("GAME_DATA_PATH");
     readonly string m_Persistent = Environment.GetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH");
     readonly List<string> m_Log = new List<string>();
 
     public BootTests()
     {
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", m_Dir);
-        Environment.SetEnvironmentVariable("GAME_UPDATE_URL", m_Server.Url);
+        foreach (string sub in new[] { "/Lua", "/Resources/UI" })
+            foreach (string file in Directory.GetFiles(Application.dataPath + sub, "*", SearchOption.AllDirectories))
+            {
+                string to = m_Dir + "/data" + file.Substring(Application.dataPath.Length);
+                Directory.CreateDirectory(Path.GetDirectoryName(to));
+                File.Copy(file, to);
+            }
+        File.WriteAllText(m_Dir + "/data/Lua/Net/HttpConfig.lua", "UpdateUrl = '" + m_Server.Url + "'");
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_Dir + "/data");
+        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", m_Dir + "/persistent");
         EngineLoop.Reset();
         typeof(Singletion<WindowMgr>).GetField("m_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         Application.logMessageReceived += Keep;
@@ -28,8 +37,8 @@ public class BootTests : IDisposable
         Application.logMessageReceived -= Keep;
         EngineLoop.Reset();
         m_Server.Dispose();
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_Data);
         Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", m_Persistent);
-        Environment.SetEnvironmentVariable("GAME_UPDATE_URL", null);
         Directory.Delete(m_Dir, true);
     }
 
@@ -47,6 +56,7 @@ public class BootTests : IDisposable
         Assert.Equal(1, Logged("Main: checking for updates"));
         LoopbackServer.StepUntil(() => Logged("LGameMgr.Start") == 1);
         Assert.NotSame(first, lua.GetLuaState());
+        Assert.Equal(1, m_Server.Received);
 
         Singletion<WindowMgr>.Instance.CreateUIByName("UISimpleMsg");
         Assert.Equal(1, Logged("LGameMgr.OnUIOpen UI/UISimpleMsg"));
