@@ -112,7 +112,6 @@ namespace UnityEngine
         public delegate void AdvertisingIdentifierCallback(string advertisingId, bool trackingEnabled, string errorMsg);
 
         public static event LogCallback logMessageReceived;
-        public static event LowMemoryCallback lowMemory;
 
         static string s_Root;
 
