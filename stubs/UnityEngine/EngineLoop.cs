@@ -105,11 +105,6 @@ namespace UnityEngine
             foreach (MonoBehaviour b in Live()) Messages.Send(b, "OnApplicationFocus", new object[] { focus }, false);
         }
 
-        public static void SetPause(bool pause)
-        {
-            foreach (MonoBehaviour b in Live()) Messages.Send(b, "OnApplicationPause", new object[] { pause }, false);
-        }
-
         static MonoBehaviour[] Live() { return s_Behaviours.FindAll(b => !b.m_Destroyed).ToArray(); }
 
         static void CallAll(string message)
@@ -153,11 +148,6 @@ namespace UnityEngine
         internal static void CancelInvokes(MonoBehaviour target, string method)
         {
             s_Invokes.RemoveAll(i => i.target == (object)target && (method == null || i.method == method));
-        }
-
-        internal static bool IsInvoking(MonoBehaviour target, string method)
-        {
-            return s_Invokes.Exists(i => i.target == (object)target && i.method == method);
         }
 
         static void RunInvokes()

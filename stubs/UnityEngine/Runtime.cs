@@ -20,7 +20,6 @@ namespace UnityEngine
         public static float fixedDeltaTime { get; set; } = 1f / 60f;
         public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; private set; }
-        public static float timeSinceLevelLoad { get { return time; } }
 
         // Game time that advances with the frames the host runs, unscaled.
         public static float realtimeSinceStartup { get { return unscaledTime; } }
@@ -68,21 +67,14 @@ namespace UnityEngine
 
     public static class Debug
     {
-        public static bool isDebugBuild { get { return true; } }
 
         public static void Log(object message) { Write(LogType.Log, message); }
         public static void Log(object message, Object context) { Write(LogType.Log, message); }
-        public static void LogFormat(string format, params object[] args) { Write(LogType.Log, string.Format(format, args)); }
         public static void LogWarning(object message) { Write(LogType.Warning, message); }
         public static void LogWarning(object message, Object context) { Write(LogType.Warning, message); }
-        public static void LogWarningFormat(string format, params object[] args) { Write(LogType.Warning, string.Format(format, args)); }
         public static void LogError(object message) { Write(LogType.Error, message); }
         public static void LogError(object message, Object context) { Write(LogType.Error, message); }
-        public static void LogErrorFormat(string format, params object[] args) { Write(LogType.Error, string.Format(format, args)); }
         public static void LogException(Exception exception) { Write(LogType.Exception, exception.GetType().Name + ": " + exception.Message, exception.StackTrace); }
-        public static void DrawLine(Vector3 start, Vector3 end) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
-        public static void DrawRay(Vector3 start, Vector3 dir) { }
 
         static void Write(LogType type, object message) { Write(type, message == null ? "Null" : message.ToString(), Environment.StackTrace); }
 
@@ -136,14 +128,10 @@ namespace UnityEngine
         public static string dataPath { get { return Setting("GAME_DATA_PATH", Path.Combine(Root, "Assets")); } }
         public static string streamingAssetsPath { get { return Setting("GAME_STREAMING_ASSETS_PATH", dataPath + "/StreamingAssets"); } }
         public static string persistentDataPath { get { return Setting("GAME_PERSISTENT_DATA_PATH", Path.Combine(Root, ".persistent")); } }
-        public static string temporaryCachePath { get { return Setting("GAME_TEMPORARY_CACHE_PATH", Path.Combine(Path.GetTempPath(), "game-cache")); } }
         public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
         public static bool isPlaying { get { return true; } }
-        public static bool isEditor { get { return false; } }
-        public static bool isMobilePlatform { get { return false; } }
         public static string version { get { return Setting("GAME_APP_VERSION", "1.0"); } }
         public static int targetFrameRate { get; set; } = -1;
-        public static bool runInBackground { get; set; }
 
         public static void Quit() { EngineLoop.RequestQuit(); }
 
@@ -166,11 +154,6 @@ namespace UnityEngine
         }
 
         public static bool GetKey(KeyCode key) { return s_Keys.Contains(key); }
-        public static Vector3 mousePosition { get; set; }
-        public static int touchCount { get { return 0; } }
-        public static bool GetMouseButton(int button) { return false; }
-        public static bool GetMouseButtonDown(int button) { return false; }
-        public static bool GetMouseButtonUp(int button) { return false; }
     }
 
     public enum KeyCode
@@ -192,7 +175,6 @@ namespace UnityEngine
     {
         public static int width { get; set; } = 1280;
         public static int height { get; set; } = 720;
-        public static float dpi { get { return 96f; } }
         public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
     }
 
