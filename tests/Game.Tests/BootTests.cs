@@ -10,23 +10,12 @@ using Xunit;
 public class BootTests : IDisposable
 {
     readonly LoopbackServer m_Server = new LoopbackServer();
-    readonly string m_Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-    readonly string m_Data = Environment.GetEnvironmentVariable("GAME_DATA_PATH");
-    readonly string m_Persistent = Environment.GetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH");
+    readonly TempDataPath m_Temp = new TempDataPath("Lua", "Resources/UI");
     readonly List<string> m_Log = new List<string>();
 
     public BootTests()
     {
-        foreach (string sub in new[] { "/Lua", "/Resources/UI" })
-            foreach (string file in Directory.GetFiles(Application.dataPath + sub, "*", SearchOption.AllDirectories))
-            {
-                string to = m_Dir + "/data" + file.Substring(Application.dataPath.Length);
-                Directory.CreateDirectory(Path.GetDirectoryName(to));
-                File.Copy(file, to);
-            }
-        File.WriteAllText(m_Dir + "/data/Lua/Net/HttpConfig.lua", "UpdateUrl = '" + m_Server.Url + "'");
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_Dir + "/data");
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", m_Dir + "/persistent");
+        m_Temp.Write("data/Lua/Net/HttpConfig.lua", "UpdateUrl = '" + m_Server.Url + "'");
         EngineLoop.Reset();
         typeof(Singletion<WindowMgr>).GetField("m_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         Application.logMessageReceived += Keep;
@@ -35,11 +24,8 @@ public class BootTests : IDisposable
     public void Dispose()
     {
         Application.logMessageReceived -= Keep;
-        EngineLoop.Reset();
+        m_Temp.Dispose();
         m_Server.Dispose();
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_Data);
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", m_Persistent);
-        Directory.Delete(m_Dir, true);
     }
 
     void Keep(string text, string stack, LogType type) { m_Log.Add(text); }

@@ -8,26 +8,9 @@ using Xunit;
 // Each test runs on a temporary copy of the fish data (Assets/Resources/FishFile).
 public class FishTests : IDisposable
 {
-    readonly string m_Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-    readonly string m_Data = Environment.GetEnvironmentVariable("GAME_DATA_PATH");
-    readonly string m_Persistent = Environment.GetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH");
+    readonly TempDataPath m_Temp = new TempDataPath("Resources/FishFile");
 
-    public FishTests()
-    {
-        string source = Application.dataPath + "/Resources/FishFile/";
-        Directory.CreateDirectory(m_Dir + "/Resources/FishFile");
-        foreach (string file in Directory.GetFiles(source))
-            File.Copy(file, m_Dir + "/Resources/FishFile/" + Path.GetFileName(file));
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_Dir);
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", m_Dir + "/persistent");
-    }
-
-    public void Dispose()
-    {
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_Data);
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", m_Persistent);
-        Directory.Delete(m_Dir, true);
-    }
+    public void Dispose() { m_Temp.Dispose(); }
 
     static GameObject Child(GameObject parent, string name, Vector3 position, float scale)
     {

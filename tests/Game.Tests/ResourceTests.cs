@@ -26,12 +26,9 @@ public class ResourceTests
     public void LoadsFromBundlesWithDependenciesAndFallsBackToResources()
     {
         EngineLoop.Reset();
-        string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        string data = Environment.GetEnvironmentVariable("GAME_DATA_PATH"), persistent = Environment.GetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH");
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", dir + "/data");
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", dir + "/persistent");
-        try
+        using (TempDataPath temp = new TempDataPath())
         {
+            string dir = temp.Dir;
             Bundle(ResourceMgr.DataPath + "StreamingAssets", "AssetBundleManifest", "fishfile/fishconfig.unity3d: fishfile/shared.unity3d\n");
             Bundle(ResourceMgr.DataPath + "fishfile/fishconfig.unity3d", "Assets/FishFile/FishConfig.bytes", "fish 1");
             Bundle(ResourceMgr.DataPath + "fishfile/shared.unity3d", "Shared.txt", "");
@@ -52,12 +49,6 @@ public class ResourceTests
             Assert.True(fin.awoken);
             Assert.Same(fish.transform.Find("Body/Tail"), fin.tail);
             Assert.Same(fin.tail.gameObject, GameObject.Find("Tail"));
-        }
-        finally
-        {
-            Environment.SetEnvironmentVariable("GAME_DATA_PATH", data);
-            Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", persistent);
-            Directory.Delete(dir, true);
         }
     }
 

@@ -56,6 +56,7 @@ public class SocketTests
     {
         using (new GameFolder())
         {
+            MonoSingletion<GameMgr>.Instance.StartGame(false);
             TcpListener server = EchoServer.Start(0);
             string port = Port(server).ToString();
             TCPClientMgr mgr = Singletion<TCPClientMgr>.Instance;

@@ -14,12 +14,9 @@ public class UiTests
     public void AudioSettingsAreKeptAndTheSwitchSilencesSounds()
     {
         EngineLoop.Reset();
-        string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        string data = Environment.GetEnvironmentVariable("GAME_DATA_PATH"), persistent = Environment.GetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH");
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", dir + "/data");
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", dir + "/persistent");
-        try
+        using (TempDataPath temp = new TempDataPath())
         {
+            string dir = temp.Dir;
             Directory.CreateDirectory(dir + "/data/Resources/Sound");
             File.WriteAllBytes(dir + "/data/Resources/Sound/click.wav", new byte[0]);
             AudioManager.Instance.SetBgAudioVolume(0.3f);
@@ -37,13 +34,6 @@ public class UiTests
             audio.SoundPow(true);
             audio.PlaySoundEffect("Sound/click");
             Assert.True(shot.isPlaying);
-        }
-        finally
-        {
-            EngineLoop.Reset();
-            Environment.SetEnvironmentVariable("GAME_DATA_PATH", data);
-            Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", persistent);
-            Directory.Delete(dir, true);
         }
     }
 

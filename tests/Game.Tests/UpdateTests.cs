@@ -14,42 +14,19 @@ public class UpdateTests : IDisposable
     const string Local = "1.0\n111 fish/a.unity3d\n999 fish/b.unity3d\n";
 
     readonly LoopbackServer m_Server = new LoopbackServer();
-    readonly string m_Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-    readonly string m_Data = Environment.GetEnvironmentVariable("GAME_DATA_PATH");
-    readonly string m_Persistent = Environment.GetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH");
+    readonly GameFolder m_Game;
 
     public UpdateTests()
     {
-        Directory.CreateDirectory(m_Dir + "/data/Resources/UI");
-        foreach (string prefab in Directory.GetFiles(Application.dataPath + "/Resources/UI", "*.prefab"))
-            File.Copy(prefab, m_Dir + "/data/Resources/UI/" + Path.GetFileName(prefab));
-        Write("data/Lua/Main.lua", "function Main() end");
-        Write("data/Lua/Global/LGameMgr.lua", "local M = {}\nfunction M.Start() started = true end\nreturn M");
-        Write("data/Lua/Net/HttpConfig.lua", "UpdateUrl = '" + m_Server.Url + "'");
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_Dir + "/data");
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", m_Dir + "/persistent");
-        Write("persistent/Downloads/StreamingAssets/md5files.txt", Local);
-
-        EngineLoop.Reset();
-        typeof(Singletion<WindowMgr>).GetField("m_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        UiScene.Build();
-        GameMgr game = MonoSingletion<GameMgr>.Instance;
-        EngineLoop.Step(0.02f);
+        m_Game = new GameFolder("data/Lua/Global/LGameMgr.lua", "local M = {}\nfunction M.Start() started = true end\nreturn M",
+            "data/Lua/Net/HttpConfig.lua", "UpdateUrl = '" + m_Server.Url + "'",
+            "persistent/Downloads/StreamingAssets/md5files.txt", Local);
     }
 
     public void Dispose()
     {
-        EngineLoop.Reset();
+        m_Game.Dispose();
         m_Server.Dispose();
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_Data);
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", m_Persistent);
-        Directory.Delete(m_Dir, true);
-    }
-
-    void Write(string path, string text)
-    {
-        Directory.CreateDirectory(Path.GetDirectoryName(m_Dir + "/" + path));
-        File.WriteAllText(m_Dir + "/" + path, text);
     }
 
     static bool Started() { return true.Equals(MonoSingletion<LuaManager>.Instance.GetLuaState()["started"]); }

@@ -30,8 +30,10 @@ return M";
     {""type"": ""UIMonoBehaviour"", ""LuaName"": ""UITestWindow""}],
  ""children"": [{""name"": ""Btn_OK"", ""components"": [{""type"": ""Button""}]}]}";
 
-    readonly GameFolder m_Game = new GameFolder("Resources/UI/UITestWindow.prefab", Window,
-        "Lua/Global/LGameMgr.lua", LGameMgr, "Lua/UI/UITestWindow.lua", Module);
+    readonly GameFolder m_Game = new GameFolder("data/Resources/UI/UITestWindow.prefab", Window,
+        "data/Lua/Global/LGameMgr.lua", LGameMgr, "data/Lua/UI/UITestWindow.lua", Module);
+
+    public WindowTests() { MonoSingletion<GameMgr>.Instance.StartGame(false); }
 
     public void Dispose() { m_Game.Dispose(); }
 
