@@ -1,7 +1,7 @@
 using ProtoBuf;
 using Xunit;
 
-public class ProtoUtilTests
+public class HelperTests
 {
     [ProtoContract]
     public class Sample
@@ -22,5 +22,14 @@ public class ProtoUtilTests
         Assert.Equal(0x00020005u, id);
         Assert.Equal(2u, ProtoUtil.GetMainCMD((int)id));
         Assert.Equal(5u, ProtoUtil.GetSubCMD((int)id));
+    }
+
+    [Fact]
+    public void LargeNumbersShowInShortFormWithTheirSuffix()
+    {
+        Assert.Equal("12.34K", Test.ShowDoubleInShortString(12345));
+        Assert.Equal("1.23M", Test.ShowDoubleInShortString(1234567));
+        Assert.Equal("999", Test.ShowDoubleInShortString(999.9));
+        Assert.Equal("???", Test.ShowDoubleInShortString(double.NaN));
     }
 }
