@@ -67,10 +67,6 @@ public class AudioManager : MonoBehaviour
 
     void Start()
     {
-        // 读取保存的音量和开关
-        SetBgAudioVolume(PlayerPrefs.GetFloat("BgAudioVolume", 1f));
-        SetShotAudioVolume(PlayerPrefs.GetFloat("ShotAudioVolume", 1f));
-        SoundPow(PlayerPrefs.GetInt("SoundPow", 1) == 1);
     }
 
     void Update()
@@ -81,7 +77,6 @@ public class AudioManager : MonoBehaviour
     public void SetBgAudioVolume(float value)
     {
         m_bgMusicSource.volume = value;
-        PlayerPrefs.SetFloat("BgAudioVolume", value);
     }
 
     public float GetBgAudioVolume()
@@ -95,7 +90,6 @@ public class AudioManager : MonoBehaviour
         // one-shot source.
         m_shotMusicSource.volume = value;
         m_loopMusicSource.volume = value;
-        PlayerPrefs.SetFloat("ShotAudioVolume", value);
     }
 
     public float GetShotAudioVolume()
@@ -290,7 +284,6 @@ public class AudioManager : MonoBehaviour
         // One switch sets both flags. Turning sound effects off only gates later calls and does
         // not stop looping audio already playing.
         isOpenSoundEffect = isOpenBgMusic = isOn;
-        PlayerPrefs.SetInt("SoundPow", isOn ? 1 : 0);
         if (isOpenBgMusic == false)
         {
             // 暂停播放背景音乐

@@ -21,7 +21,7 @@ namespace UnityEngine
             { "queryIsReady", "EnvReadyFail" }, { "getCurrentPlayer", "HuaWeiAgeFail" },
             { "LoginJQ", "OnLoginJQFail" }, { "SwitchAccountJQ", "OnSwitchAccountSucceed" },
             { "ExitJQ", "OnExitJQSucceed" }, { "PayJQ", "JQPayFail" },
-            { "RealNameJQ", "OnRealNameJQFail" }, { "WXStartPay", "OnPayFail" }
+            { "RealNameJQ", "OnRealNameJQFail" }
         };
         static readonly List<string[]> s_Pending = new List<string[]>();
 
@@ -30,6 +30,7 @@ namespace UnityEngine
         public static Func<string, object[], string[]> Activity = Refuse;
 
         // Sign-in refused, payment unpaid, user info not found; the vivo and OPPO exits end the app.
+        // A WeChat payment gets no answer: NativeMsgListener has no receiver for its result.
         public static string[] Refuse(string method, object[] args)
         {
             if (method == "Vivo_Exit" || method == "OppoExit") Application.Quit();

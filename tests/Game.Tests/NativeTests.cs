@@ -44,6 +44,8 @@ public class NativeTests
         AndroidJavaObject.Activity = (m, a) => { args = a; return answer = AndroidJavaObject.Refuse(m, a); };
         GamePaySDK.WXStartPay("p", "w", "o", 42u, "s");
         Assert.Equal(new object[] { "p", "w", "o", "42", "s" }, args);
-        Assert.Equal(new[] { "OnPayFail", "-1" }, answer);
+        EngineLoop.Step(0.02f);
+        Assert.Null(answer);
+        Assert.Empty(m_Got);
     }
 }

@@ -11,29 +11,35 @@ public class UiTests
     static void Click(GameObject go, PointerEventData data) { ExecuteEvents.Execute(go, data, ExecuteEvents.pointerClickHandler); }
 
     [Fact]
-    public void AudioSettingsAreKeptAndTheSwitchSilencesSounds()
+    public void AudioPlaysMusicSoundsAndLoopsAndTheSwitchSilencesThem()
     {
         EngineLoop.Reset();
-        using (TempDataPath temp = new TempDataPath())
+        using (TempDataPath temp = new TempDataPath("Resources/Music"))
         {
-            string dir = temp.Dir;
-            Directory.CreateDirectory(dir + "/data/Resources/Sound");
-            File.WriteAllBytes(dir + "/data/Resources/Sound/click.wav", new byte[0]);
-            AudioManager.Instance.SetBgAudioVolume(0.3f);
-            AudioManager.Instance.SoundPow(false);
-
-            // The next run's manager reads the settings back when it starts.
-            EngineLoop.Reset();
+            const string clip = "Music/sfx_ui_button_in";
             AudioManager audio = AudioManager.Instance;
-            EngineLoop.Step(0.02f);
-            Assert.Equal(0.3f, audio.GetBgAudioVolume());
-            Assert.False(audio.isOpenSoundEffect);
+            AudioSource music = audio.GetComponent<AudioSource>();
             AudioSource shot = audio.transform.Find("OneShot").GetComponent<AudioSource>();
-            audio.PlaySoundEffect("Sound/click");
+            AudioSource loop = GameObject.Find("LoopAudio").GetComponent<AudioSource>();
+            Click(new GameObject("Button").AddComponent<UIButtonSound>().gameObject, new PointerEventData(EventSystem.current));
+            Assert.True(shot.isPlaying);
+            audio.PlayBgMusic(clip);
+            audio.PlayLoopMusic(clip);
+            Assert.True(music.isPlaying && music.loop && loop.isPlaying && loop.loop);
+            audio.SetShotAudioVolume(0.3f);
+            Assert.Equal(0.3f, loop.volume);
+
+            audio.SoundPow(false);
+            Assert.False(music.isPlaying);
+            shot.Stop();
+            audio.PlaySoundEffect(clip);
             Assert.False(shot.isPlaying);
             audio.SoundPow(true);
-            audio.PlaySoundEffect("Sound/click");
+            Assert.True(music.isPlaying);
+            audio.PlaySoundEffect(clip);
             Assert.True(shot.isPlaying);
+            audio.StopLoopMusic();
+            Assert.False(loop.isPlaying);
         }
     }
 
