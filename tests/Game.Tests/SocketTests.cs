@@ -201,27 +201,31 @@ public class SocketTests
     }
 
     [Fact]
-    public void DispatchedPacketReachesTheLuaReceiverWithItsIds()
+    public void DispatchedPacketReachesLuaAndNotAListenerUnregisteredWithItsDelegate()
     {
-        DelegateFactory.Init();
-        using (LuaState state = new LuaState())
+        using (new GameFolder())
         {
-            state.BeginModule(null);
-            NetPacketCenterWrap.Register(state);
-            state.EndModule();
+            LuaState state = MonoSingletion<LuaManager>.Instance.GetLuaState();
             try
             {
                 state.DoString(@"
                     NetPacketCenter.RegistLuaReceiveFunc(function(p)
                         local ok, main, sub = NetPacketCenter.GetPacketID(p, 0, 0, 2)
                         ids = ok and main * NetPacketCenter.CMD_MULT + sub
-                    end)");
+                    end)
+                    heard = 0
+                    listener = System.Action_PacketInfo(function(p) heard = heard + 1 end)
+                    NetPacketCenter.RegisterRequest(" + GameStartID + ", listener)");
+                NetPacketCenter.MessageDispatch(new PacketInfo(GameStartID, 0, new byte[0], Game));
+                state.DoString("NetPacketCenter.UnRegisterRequest(" + GameStartID + ", listener)");
                 NetPacketCenter.MessageDispatch(new PacketInfo(GameStartID, 0, new byte[0], Game));
                 Assert.Equal((double)((int)MsgID.MDM_GF_GAME * NetPacketCenter.CMD_MULT + (int)MsgID.CMD_S_GameStart), Convert.ToDouble(state["ids"]));
+                Assert.Equal(1, Convert.ToInt32(state["heard"]));
             }
             finally
             {
                 NetPacketCenter.RegistLuaReceiveFunc(null);
+                NetPacketCenter.DelRegisterRequest(GameStartID);
             }
         }
     }

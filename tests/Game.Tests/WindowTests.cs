@@ -80,17 +80,22 @@ return M";
     }
 
     [Fact]
-    public void MessageBoxOkRunsTheFirstCallbackAndCloses()
+    public void MessageBoxFromLuaRunsTheCallbackOfTheButtonClickedAndCloses()
     {
-        int sure = 0, cancel = 0;
-        UIMessageBox box = UIMessageBox.Show("Quit?", () => sure++, () => cancel++);
-        Assert.Same(GameObject.Find("Canvas/Main/Warning").transform, box.transform.parent);
+        Lua.DoString(@"
+            local ok, cancel = UIMessageBox.OnBtnClick(function() clicked = 'ok' end), UIMessageBox.OnBtnClick(function() clicked = 'cancel' end)
+            shop = UIMessageBox.Show('Buy?', 'Shop', ok, cancel)
+            retry = UIMessageBox.Show('Retry?', ok, cancel)");
+        UIMessageBox shop = (UIMessageBox)Lua["shop"], retry = (UIMessageBox)Lua["retry"];
+        Assert.Same(GameObject.Find("Canvas/Main/Warning").transform, shop.transform.parent);
+        Assert.True(shop.CancelButton.gameObject.activeSelf && retry.CancelButton.gameObject.activeSelf);
 
-        Click(box.SureButton.gameObject);
-        Assert.Equal(1, sure);
-        Assert.Equal(0, cancel);
+        Click(shop.SureButton.gameObject);
+        Assert.Equal("ok", Lua["clicked"]);
+        Click(retry.CancelButton.gameObject);
+        Assert.Equal("cancel", Lua["clicked"]);
         for (int i = 0; i < 30; i++) EngineLoop.Step(1 / 60f);
-        Assert.True(box == null);
+        Assert.True(shop == null && retry == null);
     }
 
     [Fact]

@@ -36,7 +36,6 @@ namespace LuaInterface
                 case Quaternion q: PushFields(L, XYZW, q.x, q.y, q.z, q.w); return;
                 case Color c: PushFields(L, RGBA, c.r, c.g, c.b, c.a); return;
                 case UnityEngine.Object u when u == null: LuaDLL.lua_pushnil(L); return;
-                case Delegate d when d.Target is LuaDelegate ld: ld.func.PushRef(L); return;
                 case Array a:
                     LuaDLL.lua_createtable(L, a.Length, 0);
                     for (int i = 0; i < a.Length; i++)
