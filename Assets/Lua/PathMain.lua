@@ -4,6 +4,9 @@ function Init(go)
     Debugger.Log("PathMain: Init")
 end
 
+-- Enters the fish editor mode (GameType.Editor) on the scene's Simulation.
 function PathMain()
     Debugger.Log("PathMain: path editor")
+    FishHelper.Init(2)
+    FishHelper.EntryFish()
 end

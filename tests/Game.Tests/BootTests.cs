@@ -6,11 +6,11 @@ using UnityEngine;
 using Xunit;
 
 // The boot as the example runs it (Boot), in a data folder of the test's own: the shipped scripts
-// and UI prefabs, and an HttpConfig.lua pointing at a loopback server that has no update list.
+// UI prefabs and fish data, and an HttpConfig.lua pointing at a loopback server that has no update list.
 public class BootTests : IDisposable
 {
     readonly LoopbackServer m_Server = new LoopbackServer();
-    readonly TempDataPath m_Temp = new TempDataPath("Lua", "Resources/UI");
+    readonly TempDataPath m_Temp = new TempDataPath("Lua", "Resources/UI", "Resources/FishFile");
     readonly List<string> m_Log = new List<string>();
 
     public BootTests()
@@ -44,6 +44,13 @@ public class BootTests : IDisposable
         Assert.NotSame(first, lua.GetLuaState());
         Assert.Equal(1, m_Server.Received);
 
+        // A script of the game enters the single-player fish game on the scene's Simulation.
+        LuaInterface.LuaState state = lua.GetLuaState();
+        state.DoString(FishGameTests.Recorder + " FishHelper.Init(1) FishHelper.EntryFish()");
+        FishGameTests.Frames(90);
+        Assert.Equal(2, FishGameTests.Calls(state, "CreateFish").Count);
+        Assert.NotEmpty(FishGameTests.Calls(state, "FishUpdate"));
+
         Singletion<WindowMgr>.Instance.CreateUIByName("UISimpleMsg");
         Assert.Equal(1, Logged("LGameMgr.OnUIOpen UI/UISimpleMsg"));
         MonoSingletion<GameMgr>.Instance.OnNativeMsgGet("6", "ready");
@@ -56,6 +63,11 @@ public class BootTests : IDisposable
             EngineLoop.Step(0.02f);
         }
         Assert.Equal(1, Logged("LGameMgr.OnReturn"));
+        Boot.Lines.Enqueue("blur");
+        Boot.Keys();
+        Boot.Lines.Enqueue("focus");
+        Boot.Keys();
+        Assert.Equal(new[] { "LGameMgr.OnApplicationFocus false", "LGameMgr.OnApplicationFocus true" }, m_Log.FindAll(l => l.StartsWith("LGameMgr.OnApplicationFocus")));
 
         Boot.Lines.Enqueue("quit");
         Boot.Keys();

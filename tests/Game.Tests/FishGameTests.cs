@@ -7,7 +7,7 @@ using Xunit;
 // records every call it gets.
 public class FishGameTests
 {
-    const string Recorder = @"
+    internal const string Recorder = @"
         LBattleMgr = { log = {} }
         for _, name in ipairs({ 'CreateFish', 'FishUpdate', 'CreateBull', 'CollideFish', 'FishDie', 'FishMessage' }) do
             LBattleMgr.log[name] = {}
@@ -105,14 +105,24 @@ public class FishGameTests
     }
 
     [Fact]
-    public void EditorRobotsJoinTheFrameLoop()
+    public void PathEditorRunsTheEditorModeByItselfAndItsRobotsJoinTheFrameLoop()
     {
-        using (LuaState lua = new LuaState())
+        using (new TempDataPath("Lua", "Resources"))
         {
-            GameObject scene = Start(lua, GameType.Editor);
+            EngineLoop.Reset();
+            Boot.PathEditor();
+            Frames(90);
+            GameObject scene = FishHelper.GetCurScene();
+            GameClient client = scene.GetComponentInChildren<GameClient>();
+            Assert.True(FishHelper.GetNowFrame() >= 89);
+            Assert.NotEmpty(client.FishList);
+            MonoSingletion<LuaManager>.Instance.GetLuaState().DoString("FishHelper.OnFire(0, { x = 480, y = 320, z = 0 })");
+            Frames(6);
+            Assert.Single(client.BulletList);
+
             FishHelper.OnSetRobot(2);
             FishHelper.OnSetRobot(2);
-            Robot robot = Assert.Single(FishHelper.GetCurScene().GetComponentsInChildren<Robot>(), r => r.seatId == Seat.Seat2);
+            Robot robot = Assert.Single(scene.GetComponentsInChildren<Robot>(), r => r.seatId == Seat.Seat2);
             Assert.Contains(scene.GetComponentInChildren<MainUpdate>().OnUpdateList, c => c.script == robot);
         }
     }
