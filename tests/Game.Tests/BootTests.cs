@@ -5,8 +5,9 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-// The boot as the example runs it (Boot), in a data folder of the test's own: the shipped scripts
-// UI prefabs and fish data, and an HttpConfig.lua pointing at a loopback server that has no update list.
+// The boot as the example runs it (Boot), in a data folder of the test's own: the shipped scripts,
+// UI prefabs and fish data, and an HttpConfig.lua pointing at a loopback server that has no update
+// list.
 public class BootTests : IDisposable
 {
     readonly LoopbackServer m_Server = new LoopbackServer();

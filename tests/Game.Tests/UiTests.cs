@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -14,7 +13,7 @@ public class UiTests
     public void AudioPlaysMusicSoundsAndLoopsAndTheSwitchSilencesThem()
     {
         EngineLoop.Reset();
-        using (TempDataPath temp = new TempDataPath("Resources/Music"))
+        using (new TempDataPath("Resources/Music"))
         {
             const string clip = "Music/sfx_ui_button_in";
             AudioManager audio = AudioManager.Instance;
