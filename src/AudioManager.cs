@@ -49,6 +49,7 @@ public class AudioManager : MonoBehaviour
                 GameObject oneShotGo = new GameObject("OneShot");
                 GameObject loopGo = new GameObject("LoopAudio");
                 oneShotGo.transform.SetParent(tmp.transform);
+                loopGo.transform.SetParent(tmp.transform);
                 // Awake runs inside AddComponent, before the source fields below are set, so Awake
                 // must not touch them.
                 instance = tmp.AddComponent<AudioManager>();
@@ -143,25 +144,22 @@ public class AudioManager : MonoBehaviour
     }
     public void PlayOneShot(AudioClip clip, float volumeScale = 1.0f)
     {
-        if (clip == null) return;
+        if (clip == null || !isOpenSoundEffect) return;
         m_shotMusicSource.PlayOneShot(clip, volumeScale);
     }
 
     /// 播放指定路径的背景音乐
     public void PlayBgMusic(string clipPath)
     {
-        if (isOpenBgMusic)
+        string name = clipPath.Substring(clipPath.LastIndexOf("/") + 1);
+        // This repeat check compares the file name, while the clip overload compares
+        // clip.name. They agree only when the asset name matches the file name.
+        if (prevBgMusic == name)
         {
-            string name = clipPath.Substring(clipPath.LastIndexOf("/") + 1);
-            // This repeat check compares the file name, while the clip overload compares
-            // clip.name. They agree only when the asset name matches the file name.
-            if (prevBgMusic == name)
-            {
-                return;
-            }
-            AudioClip clip = Singletion<ResourceMgr>.Instance.LoadAsset<AudioClip>(clipPath, name);
-            PlayBgMusic(clip);
+            return;
         }
+        AudioClip clip = Singletion<ResourceMgr>.Instance.LoadAsset<AudioClip>(clipPath, name);
+        PlayBgMusic(clip);
     }
 
     /// 播放指定剪辑的背景音乐
@@ -169,26 +167,22 @@ public class AudioManager : MonoBehaviour
     {
         if (clip == null) return;
         string name = clip.name;
-        if (isOpenBgMusic)
+        if (prevBgMusic == name)
         {
-            if (prevBgMusic == name)
-            {
-                return;
-            }
-            // 关闭背景音效服务
-            StopBgMusic();
-
-            m_bgMusicSource.loop = true;
-            m_bgMusicSource.clip = clip;
-            // 检查资源是否已经装载并且不播放
-            if (m_bgMusicSource.clip != null && !m_bgMusicSource.isPlaying)
-            {
-                // 播放背景音乐
-                m_bgMusicSource.Play();
-            }
+            return;
         }
-        // This is recorded even when background music is off, so a later request for the same clip
-        // is treated as already current.
+        // 关闭背景音效服务
+        StopBgMusic();
+
+        m_bgMusicSource.loop = true;
+        m_bgMusicSource.clip = clip;
+        // 检查资源是否已经装载并且不播放
+        if (isOpenBgMusic && m_bgMusicSource.clip != null && !m_bgMusicSource.isPlaying)
+        {
+            // 播放背景音乐
+            m_bgMusicSource.Play();
+        }
+        // With background music off the clip waits on the source, and SoundPow(true) starts it.
         prevBgMusic = name;
     }
 

@@ -13,13 +13,14 @@ public class UiTests
     public void AudioPlaysMusicSoundsAndLoopsAndTheSwitchSilencesThem()
     {
         EngineLoop.Reset();
-        using (new TempDataPath("Resources/Music"))
+        using (TempDataPath data = new TempDataPath("Resources/Music"))
         {
             const string clip = "Music/sfx_ui_button_in";
+            data.Write("data/Resources/Music/theme.wav", "");
             AudioManager audio = AudioManager.Instance;
             AudioSource music = audio.GetComponent<AudioSource>();
             AudioSource shot = audio.transform.Find("OneShot").GetComponent<AudioSource>();
-            AudioSource loop = GameObject.Find("LoopAudio").GetComponent<AudioSource>();
+            AudioSource loop = audio.transform.Find("LoopAudio").GetComponent<AudioSource>();
             Click(new GameObject("Button").AddComponent<UIButtonSound>().gameObject, new PointerEventData(EventSystem.current));
             Assert.True(shot.isPlaying);
             audio.PlayBgMusic(clip);
@@ -32,9 +33,12 @@ public class UiTests
             Assert.False(music.isPlaying);
             shot.Stop();
             audio.PlaySoundEffect(clip);
-            Assert.False(shot.isPlaying);
+            audio.PlayOneShot(clip);
+            audio.PlayBgMusic("Music/theme");
+            Assert.False(shot.isPlaying || music.isPlaying);
             audio.SoundPow(true);
             Assert.True(music.isPlaying);
+            Assert.Equal("theme", music.clip.name);
             audio.PlaySoundEffect(clip);
             Assert.True(shot.isPlaying);
             audio.StopLoopMusic();
