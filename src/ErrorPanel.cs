@@ -19,6 +19,11 @@ public class ErrorPanel : MonoBehaviour
         Application.logMessageReceived += ShowCallback;
     }
 
+    void OnDestroy()
+    {
+        Application.logMessageReceived -= ShowCallback;
+    }
+
     private void ShowCallback(string logString, string stackTrace, LogType type)
     {
         if (type == LogType.Exception)

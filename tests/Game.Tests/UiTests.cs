@@ -163,5 +163,8 @@ public class UiTests
         Assert.StartsWith("InvalidOperationException: net down\n", panel.transform.Find("BG/Scroll View/Viewport/Content").GetComponent<Text>().text);
         Click(panel.transform.Find("BG/Button").gameObject, new PointerEventData(EventSystem.current));
         Assert.Equal(Vector3.zero, panel.transform.localScale);
+        GameObject.Destroy(panel);
+        EngineLoop.Step(0.02f);
+        Debug.LogException(new InvalidOperationException("late"));
     }
 }
