@@ -167,8 +167,8 @@ public class UIMonoBehaviour : MonoBehaviour {
     }
 
     /// <summary>
-    /// Releases every Lua function and self table held for the button. The Unity listener stays,
-    /// but it finds no entry and does nothing.
+    /// Releases every Lua function and self table held for the button. The button's empty entry
+    /// and its Unity listener stay, so a later AddClickCall_L adds no second listener.
     /// </summary>
     public void RemoveClickCallAll_L(GameObject btnGo) {
         if(m_btnCalls_L.ContainsKey(btnGo)) {
@@ -187,7 +187,6 @@ public class UIMonoBehaviour : MonoBehaviour {
                 }
             }
             m_btnCalls_L[btnGo].Clear();
-            m_btnCalls_L.Remove(btnGo);
         }
     }
 
@@ -207,7 +206,6 @@ public class UIMonoBehaviour : MonoBehaviour {
             }
             kvp.Value.Clear();
         }
-        m_btnCalls_L.Clear();
     }
 
     //点按钮事件处理

@@ -51,8 +51,14 @@ return M";
         Assert.Equal("instance", Lua["startSelf"]);
         Assert.Equal(1, Convert.ToInt32(Lua["opened"]));
 
-        Click(ui.transform.Find("Btn_OK").gameObject);
+        GameObject ok = ui.transform.Find("Btn_OK").gameObject;
+        Click(ok);
         Assert.Equal("instance", Lua["clickSelf"]);
+        Lua.DoString("clicks = 0 function CountClick() clicks = clicks + 1 end");
+        ui.RemoveClickCallAll_L(ok);
+        ui.AddClickCall_L(ok, Lua.GetFunction("CountClick"));
+        Click(ok);
+        Assert.Equal(1, Convert.ToInt32(Lua["clicks"]));
 
         ui.DoClose();
         EngineLoop.Step(0.02f);
