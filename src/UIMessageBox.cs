@@ -113,6 +113,10 @@ public class UIMessageBox : UIMonoBehaviour
 		{
 			Context.text = _context;
 		}
+		if (!string.IsNullOrEmpty(_title))
+		{
+			Title.text = _title;
+		}
 
 		m_SureCall = surecall;
 		m_CancelCall = cancelcall;

@@ -94,6 +94,8 @@ return M";
             retry = UIMessageBox.Show('Retry?', ok, cancel)");
         UIMessageBox shop = (UIMessageBox)Lua["shop"], retry = (UIMessageBox)Lua["retry"];
         Assert.Same(GameObject.Find("Canvas/Main/Warning").transform, shop.transform.parent);
+        Assert.Equal("Shop", shop.Title.text);
+        Assert.Equal("友情提示", retry.Title.text);
         Assert.True(shop.CancelButton.gameObject.activeSelf && retry.CancelButton.gameObject.activeSelf);
 
         Click(shop.SureButton.gameObject);
