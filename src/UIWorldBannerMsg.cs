@@ -8,7 +8,7 @@ public class UIWorldBannerMsg : UIMonoBehaviour
 {
 	static UIWorldBannerMsg m_BannerMsg;
 	static Text m_TxtMsg;
-	static Queue<string> m_MsgQueue;
+	static Queue<string> m_MsgQueue = new Queue<string>();
 	static bool isScrolling;
 
 	/// <summary>
@@ -71,10 +71,10 @@ public class UIWorldBannerMsg : UIMonoBehaviour
 			float txtWidth = m_TxtMsg.preferredWidth;
 			Vector3 pos = m_TxtMsg.rectTransform.localPosition;
 			
-			// Example: text width 350 gives distance 800. At speed 80 that takes 10 s, with the
-			// text moving from x 450 to x -800.
+			// Example: text width 350 gives distance 800, so the text moves from x 450 to x -800,
+			// 1250 in all, which takes 15.6 s at speed 80.
 			float distance = beginX - leftX + txtWidth;
-			float duration = distance / m_speed;
+			float duration = (beginX + distance) / m_speed;
 
 			isScrolling = true;
 

@@ -74,6 +74,8 @@ return M";
         UIMonoBehaviour window = windows.CreateUIByName("UITestWindow");
         UIMessageBox box = UIMessageBox.Show("?");
         UISimpleMsg toast = UISimpleMsg.Show("!");
+        UIWorldBannerMsg.ClearMsg();
+        UIWorldBannerMsg.AddMsg("news");
 
         windows.CloseAll();
         EngineLoop.Step(0.02f);
@@ -82,7 +84,7 @@ return M";
         windows.CloseAll(true);
         EngineLoop.Step(0.02f);
         Assert.True(box == null);
-        Assert.False(toast == null);
+        Assert.False(toast == null || windows.GetUIByName("UIWorldBannerMsg") == null);
     }
 
     [Fact]
