@@ -21,6 +21,7 @@ public class UINetLoading : UIMonoBehaviour {
             //已经有loading进行中
             m_loadingNow.ClearData();
             m_loadingNow.StopAllCoroutines();
+            m_loadingNow.Invoke("DelayShowLoadingAnim", 0.5f);
 
         } else {
             //无loading
