@@ -157,8 +157,10 @@ public class Config : MonoBehaviour, UpdateInterface
     public bool GetPathMul(string pathName,string fileName, ref PathComMul pathMul, ref List<ActionData> actionList)
     {
         // Loads the file only when the name is in neither table, then expands a combined path into
-        // one PathCom per listed part, failing if any part is still missing after a reload.
+        // one PathCom per listed part, failing if any part is still missing after a reload. Each
+        // part's actions are added with its frames moved past the parts before it.
         pathMul.Reset();
+        actionList = new List<ActionData>();
         if (!SavedPathClient.ContainsKey(pathName) && !SavedPathMul.ContainsKey(pathName))
         {
             loadPath(fileName);
@@ -179,9 +181,15 @@ public class Config : MonoBehaviour, UpdateInterface
                 }
                 PathCom pc = new PathCom();
                 pc.Reset();
-                if (!GetPathPoints(pn, ref pc, ref actionList))
+                List<ActionData> partActions = null;
+                if (!GetPathPoints(pn, ref pc, ref partActions))
                 {
                     return false;
+                }
+                foreach (ActionData ad in partActions)
+                {
+                    ad.ActionFrame += pathMul.GetRealCount();
+                    actionList.Add(ad);
                 }
                 pathMul.pathComList.Add(pc);
             }
@@ -206,8 +214,7 @@ public class Config : MonoBehaviour, UpdateInterface
     public bool GetPathPoints(string pathName, ref PathCom pathList, ref List<ActionData> actionList)
     {
         // actionList is replaced by a new list, not cleared, so a caller reference to the old list
-        // keeps old data. In GetPathMul each part therefore overwrites the previous part's
-        // actions.
+        // keeps old data.
         actionList = new List<ActionData>();
         pathList.ActionList.Clear();
         int failCnt = 0;

@@ -101,11 +101,12 @@ public class PathCom
             if (index < startPos)
             {
                 easyIndex = index - (playDelIndex - actionIdleNum);
-                continue;
+                break;
             }
             else if (index >= startPos && index < endPos)
             {
                 easyIndex = startPos - (playDelIndex - actionIdleNum) - 1;
+                break;
             }
             else
             {

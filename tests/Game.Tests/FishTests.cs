@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Google.Protobuf;
 using PelroTo;
 using UnityEngine;
 using Xunit;
@@ -88,5 +89,26 @@ public class FishTests : IDisposable
         Assert.Equal(50, mul.GetRealCount());
         Assert.True(mul.GetPoint(0) == new Vector3(-150, 320, 100));
         Assert.True(mul.GetPoint(49) == new Vector3(1110, 320, 100));
+
+        // A combined path: A (20 points, idle 3 frames at 5 and 2 at 10, an action at 15), then B
+        // (10 points, an action at 4) whose frames follow A's 25.
+        PathGroup group = new PathGroup();
+        group.PathListmul.Add(new SinglePathMul { PathName = "AB", PathList = { "A", "B" } });
+        foreach (int count in new[] { 20, 10 })
+        {
+            SinglePath part = new SinglePath { PathName = count == 20 ? "A" : "B", Offset = new Vec3() };
+            for (int i = 0; i < count; i++)
+                part.PathPointList.Add(new PathPoint { Point = new Vec3 { X = i } });
+            group.PathList.Add(part);
+        }
+        group.PathList[0].Actions.Add(new ActionData { ActionFrame = 5, PlayIdleIndex = 3, IsIdleFrame = true });
+        group.PathList[0].Actions.Add(new ActionData { ActionFrame = 10, PlayIdleIndex = 2, IsIdleFrame = true });
+        group.PathList[0].Actions.Add(new ActionData { ActionFrame = 15, PlayIdleIndex = 1 });
+        group.PathList[1].Actions.Add(new ActionData { ActionFrame = 4, PlayIdleIndex = 2 });
+        File.WriteAllBytes(m_Temp.Dir + "/data/Resources/FishFile/Parts.bytes", group.ToByteArray());
+        Assert.True(config.GetPathMul("AB", "Parts", ref mul, ref actions));
+        Assert.Equal(new[] { 15, 29 }, actions.ConvertAll(a => a.ActionFrame));
+        Assert.Equal(35, mul.GetRealCount());
+        Assert.Equal(new[] { 2f, 4f, 4f, 9f, 15f, 4f }, Array.ConvertAll(new[] { 2, 6, 7, 14, 20, 29 }, i => mul.GetPoint(i).x));
     }
 }
