@@ -226,15 +226,15 @@ public class ResourceMgr : Singletion<ResourceMgr>
 			if(null == ABManifest)
 				LoadABManifest();
 
-			// Dependencies are loaded before this bundle is read, so cross-bundle references
-			// resolve when its assets load.
-			LoadDependencies(abname);
-			
 			byte[] bytes = File.ReadAllBytes(path);
 			
 			ab = AssetBundle.LoadFromMemory(bytes);
 			//加入缓存
 			m_bundlesCache.Add(abname, ab);
+
+			// Dependencies are loaded after this bundle is cached, so one that depends back on it
+			// finds it, and before its assets load, so cross-bundle references resolve.
+			LoadDependencies(abname);
 		}
 		else
 		{

@@ -29,7 +29,7 @@ public class ResourceTests
         using (TempDataPath temp = new TempDataPath())
         {
             string dir = temp.Dir;
-            Bundle(ResourceMgr.DataPath + "StreamingAssets", "AssetBundleManifest", "fishfile/fishconfig.unity3d: fishfile/shared.unity3d\n");
+            Bundle(ResourceMgr.DataPath + "StreamingAssets", "AssetBundleManifest", "fishfile/fishconfig.unity3d: fishfile/shared.unity3d\nfishfile/shared.unity3d: fishfile/fishconfig.unity3d\n");
             Bundle(ResourceMgr.DataPath + "fishfile/fishconfig.unity3d", "Assets/FishFile/FishConfig.bytes", "fish 1");
             Bundle(ResourceMgr.DataPath + "fishfile/shared.unity3d", "Shared.txt", "");
             Directory.CreateDirectory(dir + "/data/Resources");
