@@ -10,7 +10,7 @@ public class EntityCamera : MonoBehaviour {
 
 	private Vector3 m_forcePower;               // 强度
 
-    private int m_projectionType;
+    private int m_projectionType = -1;
 
     public void SetCameraData(GameObject entity,float yoffset, int projectionType, float downAngle, float rotateAngle, float distance)
     {
@@ -34,15 +34,15 @@ public class EntityCamera : MonoBehaviour {
 
     public void SetCameraProjectionType(int type)
     {
-        // Position and size are recomputed only when the type differs from the current one; the
-        // initial value is 0.
+        // The projection is switched only when the type differs from the current one (none at
+        // first); position and size are recomputed on every call, as the distance may change.
         if (m_projectionType != type)
         {
             m_projectionType = type;
             // Only 1 selects orthographic; any other value gives perspective.
             Camera.orthographic = m_projectionType == 1;
-            _SetCameraData();
         }
+        _SetCameraData();
     }
 
     private void _SetCameraData()

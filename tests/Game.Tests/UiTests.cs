@@ -100,6 +100,15 @@ public class UiTests
         fish.transform.position = new Vector3(-1, 1, 0);
         EngineLoop.Step(0.02f);
         Assert.Equal(new Vector3(-1, 3, 0), follow.transform.position);
+        follow.SetCameraData(fish, 2f, 1, 30f, 0f, 5f);
+        Assert.Equal(5f, follow.Camera.orthographicSize);
+
+        // A rig whose first call asks for perspective gets its distance too.
+        EntityCamera rig = new GameObject("Rig").AddComponent<EntityCamera>();
+        rig.Camera = new GameObject("Camera").AddComponent<Camera>();
+        rig.Camera.transform.SetParent(rig.transform, false);
+        rig.SetCameraData(fish, 0f, 0, 30f, 0f, 8f);
+        Assert.Equal(new Vector3(0, 0, -8), rig.Camera.transform.localPosition);
     }
 
     [Fact]
