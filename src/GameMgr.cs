@@ -114,8 +114,8 @@ public class GameMgr : MonoSingletion<GameMgr>
 	{
 		// Network clients are pumped every frame, whether or not Lua has started.
 		Singletion<TCPClientMgr>.Instance.Update();
-		// GetKey stays true while the key is held, so OnReturn fires every such frame.
-		if (Input.GetKey(KeyCode.Escape))
+		// GetKeyDown is true only in the frame of the press, so OnReturn fires once per press.
+		if (Input.GetKeyDown(KeyCode.Escape))
 		{
 			if (m_GameLuaMgr != null)
 			{

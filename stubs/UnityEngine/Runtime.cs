@@ -145,15 +145,23 @@ namespace UnityEngine
     public static class Input
     {
         static readonly HashSet<KeyCode> s_Keys = new HashSet<KeyCode>();
+        static readonly Dictionary<KeyCode, int> s_PressFrames = new Dictionary<KeyCode, int>();
 
-        // The host sets which keys are held, as a keyboard would.
+        // The host sets which keys are held, as a keyboard would; a press shows in the next frame.
         public static void SetKey(KeyCode key, bool down)
         {
-            if (down) s_Keys.Add(key);
-            else s_Keys.Remove(key);
+            if (down && s_Keys.Add(key)) s_PressFrames[key] = Time.frameCount + 1;
+            else if (!down) s_Keys.Remove(key);
         }
 
         public static bool GetKey(KeyCode key) { return s_Keys.Contains(key); }
+
+        // True only in the frame the key was pressed in, however long it is held.
+        public static bool GetKeyDown(KeyCode key)
+        {
+            int frame;
+            return s_Keys.Contains(key) && s_PressFrames.TryGetValue(key, out frame) && frame == Time.frameCount;
+        }
     }
 
     public enum KeyCode

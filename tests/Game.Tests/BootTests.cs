@@ -64,6 +64,10 @@ public class BootTests : IDisposable
             EngineLoop.Step(0.02f);
         }
         Assert.Equal(1, Logged("LGameMgr.OnReturn"));
+        Input.SetKey(KeyCode.Escape, true);
+        FishGameTests.Frames(3);
+        Input.SetKey(KeyCode.Escape, false);
+        Assert.Equal(2, Logged("LGameMgr.OnReturn"));
         Boot.Lines.Enqueue("blur");
         Boot.Keys();
         Boot.Lines.Enqueue("focus");
