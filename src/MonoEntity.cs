@@ -109,7 +109,7 @@ public class MonoEntity : MonoBehaviour {
             // halfway through the third pass.
             return EntityAnim.GetCurrentAnimatorStateInfo(0).normalizedTime;
         }
-        else if (EntityAnim2 != null)
+        else if (EntityAnim2 != null && m_NowAnim != null && EntityAnim2[m_NowAnim] != null)
         {
             return EntityAnim2[m_NowAnim].normalizedTime;
         }

@@ -109,6 +109,13 @@ public class UiTests
         rig.Camera.transform.SetParent(rig.transform, false);
         rig.SetCameraData(fish, 0f, 0, 30f, 0f, 8f);
         Assert.Equal(new Vector3(0, 0, -8), rig.Camera.transform.localPosition);
+
+        // The entity's legacy animation has no time before a clip plays, nor for a missing one.
+        MonoEntity entity = fish.AddComponent<MonoEntity>();
+        entity.EntityAnim2 = fish.AddComponent<Animation>();
+        Assert.Equal(0f, entity.NowAnimTime());
+        entity.PlayAnim("swim");
+        Assert.Equal(0f, entity.NowAnimTime());
     }
 
     [Fact]
