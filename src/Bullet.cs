@@ -319,8 +319,8 @@ public class Bullet
 	{
 		int framecnt = 0;                                //帧计数  
 
-		int curFrame = NowScene.GetNowFrame();
-		int fishFrame = LockFish.GetNowFrame(curFrame + framecnt);   //获取锁定目标的那条鱼所在帧数，当前时间加上帧计数的时间
+		int curFrame = BeginFrame;
+		int fishFrame = LockFish.GetNowFrame(curFrame + framecnt);   //获取锁定目标的那条鱼所在帧数，射击时间加上帧计数的时间
 
 		// Clamps to the last frame of the fish's path when the lookup is past its end.
 		if (fishFrame >= LockFish.PosList.GetRealCount())  //实际运动帧数大于实际路径上的帧数

@@ -11,11 +11,11 @@ public class CreateCirlcePath : MonoBehaviour
 	}
     public void Init()
     {
-        // The angle step is 2π/count, but 15 circles are always made. With count=12 the step is
-        // 30°, and circles 12..14 repeat the angles of 0..2.
+        // The angle step is 2π/count, and count circles make one ring. With count=12 the step is
+        // 30°.
         float offsetRadian = Mathf.PI*2 / count;
         var testcount = 2;
-        for (int i=0;i<15;i++)
+        for (int i=0;i<count;i++)
         {
             var circle = new GameObject("Circle_R"+ length + "_C" + count + "_T" + time + "_" + i);
             circle.transform.parent = transform;

@@ -190,7 +190,7 @@ public class FishCore
         result.ModeGameObj.transform.localScale = Vector3.one * s.modeScale;
         // Placing at point 0 sets OldPosition, which the first ServerUpdate facing step measures
         // from.
-        var update = result.PosList.GetPoint(0);
+        var update = result.GetPos(0);
         result.SetPosition(update);
 
         s.FishMessage(result.FishId, value.EnterMessage);

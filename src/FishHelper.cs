@@ -72,11 +72,11 @@ public class FishHelper
     /// </summary>
     public static void OnFire(int chair, Vector3 pos, int lockFish = -1,int type = 0,int zuanTouID = -1)
     {
+        pos = TinyTransform.Instance.ReverY3D(pos);
         foreach (Robot robot in baseMgr.GetRobots())
         {
             if ((int)robot.seatId == chair)
             {
-                pos = TinyTransform.Instance.ReverY3D(pos);
                 robot.Fire(pos, lockFish,type, zuanTouID);
             }
         }

@@ -124,7 +124,7 @@ public class ProtoUtil
             var instance = Assembly.GetExecutingAssembly().CreateInstance(className);
             return instance;
         }
-        catch
+        catch (Exception e) when (!(e is TargetInvocationException))
         {
             return null; // not found!
         }

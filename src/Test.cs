@@ -87,9 +87,10 @@ public class Test : MonoBehaviour
             }
         }
 
-        tempValueString = tempValueString.Remove(1, 1);
-        tempValueString = tempValueString.Remove(3 + ePosition % 3);
-        tempValueString = tempValueString.Insert(1 + (ePosition % 3), ".");
+        int sign = iValue < 0 ? 1 : 0;
+        tempValueString = tempValueString.Remove(1 + sign, 1);
+        tempValueString = tempValueString.Remove(3 + sign + ePosition % 3);
+        tempValueString = tempValueString.Insert(1 + sign + (ePosition % 3), ".");
 
         int mod = ePosition / 3;
 

@@ -68,7 +68,7 @@ public class FishTests : IDisposable
         create.time = 50;
         create.Init();
         CreatePath[] paths = circles.GetComponentsInChildren<CreatePath>();
-        Assert.Equal(15, paths.Length);
+        Assert.Equal(12, paths.Length);
         foreach (CreatePath path in paths)
             path.gameObject.AddComponent<StorePath>();
         circles.AddComponent<StoreAllPath>().SendMessage("Do");
