@@ -5,6 +5,7 @@ using UnityEngine.UI;
 using System.Collections;
 using System.Text;
 using System.Collections.Generic;
+using System.Globalization;
 using BestHTTP;
 using LuaInterface;
 using ICSharpCode.SharpZipLib.Zip;
@@ -30,7 +31,7 @@ public class UICheckUpdate : UIMonoBehaviour
     // Use this for initialization
     void Start()
     {
-        m_clientVer = (int)((float.Parse(GameUtils.GetAppVersion()) + 0.00001f) * 100);
+        m_clientVer = (int)((float.Parse(GameUtils.GetAppVersion(), CultureInfo.InvariantCulture) + 0.00001f) * 100);
         m_md5InfoDir = ResourceMgr.DataPath + "md5files.txt";
         m_tmpFileDir = ResourceMgr.DataPath + "tmp.zip";
 
@@ -58,7 +59,7 @@ public class UICheckUpdate : UIMonoBehaviour
         if (!string.IsNullOrEmpty(localDownFileInfo))//先尝试换成之前下载的MD5信息
         {
             string[] strLines = localDownFileInfo.Split('\n');
-            iLocalAppVer = (int)((float.Parse(strLines[0]) + 0.00001f) * 100);
+            iLocalAppVer = (int)((float.Parse(strLines[0], CultureInfo.InvariantCulture) + 0.00001f) * 100);
             Debug.Log("DownFile_Ver:" + iLocalAppVer + " APP_Ver:" + m_clientVer);
             if (iLocalAppVer < m_clientVer)//下载的比本地的版本号小，删除下载的文件
             {
@@ -109,7 +110,8 @@ public class UICheckUpdate : UIMonoBehaviour
         {
             var stream = new MemoryStream(www.bytes);
             string toDir = ResourceMgr.DataPath;
-            UnzipOneFile(stream, toDir);
+            if (!UnzipOneFile(stream, toDir))
+                File.Delete(m_md5InfoDir);
             yield return Yielders.EndOfFrame;
 
             //重新读取记录文件
@@ -185,6 +187,11 @@ public class UICheckUpdate : UIMonoBehaviour
             Text_Info.text = string.Format("下载错误:{0} (Code:{1})", sockerr.Message, sockerr.ErrorCode);
             isErr = true;
         }
+        else if (request.State != HTTPRequestStates.Aborted)
+        {
+            Text_Info.text = string.Format("下载错误:{0}", request.Exception != null ? request.Exception.Message : request.State.ToString());
+            isErr = true;
+        }
 
         if (isErr)
         {
@@ -203,7 +210,7 @@ public class UICheckUpdate : UIMonoBehaviour
         string[] strLines = text.Split('\n');
         //判断更新的资源是否兼容当前安装包
         float txtVer = 0;
-        float.TryParse(strLines[0], out txtVer);
+        float.TryParse(strLines[0], NumberStyles.Float, CultureInfo.InvariantCulture, out txtVer);
         int txtIntVer = (int)((txtVer + 0.00001f) * 100);
         if (txtIntVer < m_clientVer)
         {
@@ -307,13 +314,16 @@ public class UICheckUpdate : UIMonoBehaviour
                 if (resp.IsStreamingFinished)//这个文件下载完毕
                 {
                     //一个资源包下载完毕解压资源到指定目录
-                    UnzipOneFile(File.OpenRead(m_tmpFileDir), m_fileDirectoryDir);
+                    isErr = !UnzipOneFile(File.OpenRead(m_tmpFileDir), m_fileDirectoryDir);
 
                     File.Delete(m_tmpFileDir);
 
 
-                    SaveLocalMd5File();
-                    CheckDownOneFile();
+                    if (!isErr)
+                    {
+                        SaveLocalMd5File();
+                        CheckDownOneFile();
+                    }
                 }
             }
             else
@@ -322,10 +332,10 @@ public class UICheckUpdate : UIMonoBehaviour
                 Text_Info.text = string.Format("下载错误:{0} (Code:{1})", resp.Message, resp.StatusCode);
             }
         }
-        else if (request.Exception != null)
+        else if (request.State != HTTPRequestStates.Aborted)
         {
             isErr = true;
-            string str = request.Exception.Message;
+            string str = request.Exception != null ? request.Exception.Message : request.State.ToString();
             if (request.Exception is SocketException)
             {
                 SocketException sockerr = request.Exception as SocketException;
@@ -354,13 +364,13 @@ public class UICheckUpdate : UIMonoBehaviour
     #endregion
 
     #region UnZip
-    void UnzipOneFile(Stream _inputStream, string _outputPath)
+    bool UnzipOneFile(Stream _inputStream, string _outputPath)
     {
         _outputPath = _outputPath.Replace("\\", "/");
 
         if (_inputStream == null || string.IsNullOrEmpty(_outputPath))
         {
-            return;
+            return false;
         }
 
         if (!Directory.Exists(_outputPath))
@@ -368,6 +378,7 @@ public class UICheckUpdate : UIMonoBehaviour
             Directory.CreateDirectory(_outputPath);
         }
         ZipEntry entry = null;
+        bool written = true;
         using (ZipInputStream zipStream = new ZipInputStream(_inputStream))
         {
             while ((entry = zipStream.GetNextEntry()) != null)
@@ -415,9 +426,11 @@ public class UICheckUpdate : UIMonoBehaviour
                 catch (System.Exception ex)
                 {
                     Debug.LogError("解压错误: " + ex);
+                    written = false;
                 }
             }
         }
+        return written;
     }
 
     private static bool IsInsideDir(string baseDir, string path)

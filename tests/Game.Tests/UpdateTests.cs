@@ -1,7 +1,10 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using Xunit;
@@ -31,6 +34,8 @@ public class UpdateTests : IDisposable
 
     static bool Started() { return true.Equals(MonoSingletion<LuaManager>.Instance.GetLuaState()["started"]); }
 
+    static void ClickSure(UIMessageBox box) { ExecuteEvents.Execute(box.SureButton.gameObject, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler); }
+
     [Fact]
     public void ChangedFileIsDownloadedAfterOkAndUnzippedThenTheGameStarts()
     {
@@ -40,12 +45,25 @@ public class UpdateTests : IDisposable
         using (StreamWriter w = new StreamWriter(a.CreateEntry("b.unity3d").Open())) w.Write("new b");
         m_Server.Files["/Android/StreamingAssets/fish/b.zip"] = zip.ToArray();
 
+        // Versions are read the same on a device whose locale writes "1,0"; a file the unzip cannot
+        // write (a folder in its place) is downloaded again after the retry prompt.
+        System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+        Directory.CreateDirectory(ResourceMgr.DataPath + "fish/b.unity3d");
         UIMonoBehaviour update = Singletion<WindowMgr>.Instance.CreateUIByName("UICheckUpdate");
-        LoopbackServer.StepUntil(() => UnityEngine.Object.FindObjectOfType<UIMessageBox>() != null);
-        Assert.False(Started());
-        UIMessageBox box = UnityEngine.Object.FindObjectOfType<UIMessageBox>();
-        ExecuteEvents.Execute(box.SureButton.gameObject, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
-        LoopbackServer.StepUntil(Started);
+        try
+        {
+            LoopbackServer.StepUntil(() => UnityEngine.Object.FindObjectOfType<UIMessageBox>() != null);
+            Assert.False(Started());
+            UIMessageBox box = UnityEngine.Object.FindObjectOfType<UIMessageBox>();
+            ClickSure(box);
+            LoopbackServer.StepUntil(() => box == null && UnityEngine.Object.FindObjectOfType<UIMessageBox>() != null);
+            Assert.DoesNotContain("222", File.ReadAllText(ResourceMgr.DataPath + "md5files.txt"));
+            Directory.Delete(ResourceMgr.DataPath + "fish/b.unity3d");
+            ClickSure(UnityEngine.Object.FindObjectOfType<UIMessageBox>());
+            LoopbackServer.StepUntil(Started);
+        }
+        finally { System.Globalization.CultureInfo.CurrentCulture = culture; }
 
         Assert.Equal("new b", File.ReadAllText(ResourceMgr.DataPath + "fish/b.unity3d"));
         Assert.Contains("222 fish/b.unity3d", File.ReadAllText(ResourceMgr.DataPath + "md5files.txt"));
@@ -56,8 +74,18 @@ public class UpdateTests : IDisposable
     public void UnchangedListFinishesWithoutAsking()
     {
         m_Server.Files["/Android/md5files.txt"] = System.Text.Encoding.UTF8.GetBytes(Local);
+        // First a server that drops the connection: the retry prompt, whose OK asks again.
+        TcpListener dropping = new TcpListener(IPAddress.Loopback, 0);
+        dropping.Start();
+        Task.Run(() => { try { while (true) dropping.AcceptSocket().Close(); } catch (SocketException) { } });
+        string config = Application.dataPath + "/Lua/Net/HttpConfig.lua";
+        File.WriteAllText(config, "UpdateUrl = 'http://127.0.0.1:" + ((IPEndPoint)dropping.LocalEndpoint).Port + "/'");
         Singletion<WindowMgr>.Instance.CreateUIByName("UICheckUpdate");
-        LoopbackServer.StepUntil(Started);
+        LoopbackServer.StepUntil(() => UnityEngine.Object.FindObjectOfType<UIMessageBox>() != null);
+        dropping.Stop();
+        File.WriteAllText(config, "UpdateUrl = '" + m_Server.Url + "'");
+        ClickSure(UnityEngine.Object.FindObjectOfType<UIMessageBox>());
+        LoopbackServer.StepUntil(() => Started() && UnityEngine.Object.FindObjectOfType<UIMessageBox>() == null);
         Assert.Null(UnityEngine.Object.FindObjectOfType<UIMessageBox>());
         Assert.Equal(1, m_Server.Received);
     }
