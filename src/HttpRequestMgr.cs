@@ -133,8 +133,8 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
         }
         else
         {
-            // With no response and no exception, no callback fires and the id is already gone from
-            // the table.
+            // With no response and no exception (a timeout), the error callback gets the state's name
+            // and code 0.
             if (request.Exception != null)
             {
                 // The code stays 0 unless the failure is a SocketException, so 0 means no socket
@@ -148,6 +148,8 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
                 if (OnDownloadError != null)
                     OnDownloadError(requestData.guid, request.Exception.Message, code);
             }
+            else if (OnDownloadError != null)
+                OnDownloadError(requestData.guid, request.State.ToString(), 0);
         }
     }
     //回调下载结果(断点下载)
@@ -203,6 +205,12 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
                 }
                 if (OnDownloadError != null)
                     OnDownloadError(requestData.guid, request.Exception.Message, code);
+                m_requestSave.Remove(requestData.guid);
+            }
+            else
+            {
+                if (OnDownloadError != null)
+                    OnDownloadError(requestData.guid, request.State.ToString(), 0);
                 m_requestSave.Remove(requestData.guid);
             }
         }
