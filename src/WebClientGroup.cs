@@ -195,6 +195,13 @@ public class WebClientGroup
         {
             _SendOneMsg(packet);
         }
+        else
+        {
+            lock (m_lockObject)
+            {
+                m_msgWaitSend.Add(packet);
+            }
+        }
     }
 
     /// <summary>
@@ -486,10 +493,12 @@ public class WebClientGroup
 
         for (int i = 0; i < m_socketConnected.Count; i++)
         {
+            m_socketConnected[i].ClearIPInfo();
             m_socketConnected[i].Close();
         }
         for (int i = 0; i < m_socketConnecting.Count; i++)
         {
+            m_socketConnecting[i].ClearIPInfo();
             m_socketConnecting[i].Close();
         }
 

@@ -118,13 +118,27 @@ public class SocketTests
     {
         EngineLoop.Reset();
         int[] results;
-        WebClientGroup group = Group(FreePort(), out results);
+        int port = FreePort();
+        WebClientGroup group = Group(port, out results);
         Assert.True(Frames(group, () => results[0] > 0, 0.1f));
         Assert.True(Time.time >= 5f);
         Assert.False(group.isConnect);
         Frames(group, () => Time.time > 7f, 0.1f);
         Assert.Equal(1, results[0]);
         Assert.Equal(0, results[1]);
+
+        // Connecting again tries the address again.
+        TcpListener server = EchoServer.Start(port);
+        try
+        {
+            group.BeginConnect(g => { });
+            Assert.True(Frames(group, () => group.isConnect, 0.1f));
+        }
+        finally
+        {
+            group.CloseAll();
+            server.Stop();
+        }
     }
 
     [Fact]
@@ -157,15 +171,22 @@ public class SocketTests
         int port = FreePort();
         int[] results;
         WebClientGroup group = Group(port, out results);
+        // A packet sent while connecting goes out once connected.
+        PacketInfo echoed = null;
+        NetPacketCenter.RegisterRequest(GameStartID, p => echoed = p);
+        group.SendPacket(new PacketInfo(GameStartID, 0, new byte[] { 5 }, Game));
         Frames(group, () => Time.time > 1f, 0.1f);
         TcpListener server = EchoServer.Start(port);
         try
         {
             Assert.True(Frames(group, () => results[0] > 0, 0.1f));
             Assert.True(group.isConnect);
+            Assert.True(Frames(group, () => echoed != null));
+            Assert.Equal(new byte[] { 5 }, echoed.PacketBytes);
         }
         finally
         {
+            NetPacketCenter.DelRegisterRequest(GameStartID);
             group.CloseAll();
             server.Stop();
         }
