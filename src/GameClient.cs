@@ -453,9 +453,13 @@ public class GameClient : MonoBehaviour,UpdateInterface
 				{
                     FishCore core = FishList[removeFish.FishId];
 					core.TryFishDie();
+					Temp.Add (removeFish.FishId);
 				}
 			}
 		}
+		foreach (var id in Temp)
+			ReadyRemoveFishList.Remove(id);
+		Temp.Clear ();
 
 
 		// Dead and finished fish are collected in Temp and removed after the loop because
