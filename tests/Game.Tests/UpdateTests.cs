@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Net;
@@ -47,8 +48,8 @@ public class UpdateTests : IDisposable
 
         // Versions are read the same on a device whose locale writes "1,0"; a file the unzip cannot
         // write (a folder in its place) is downloaded again after the retry prompt.
-        System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
-        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("fr-FR");
         Directory.CreateDirectory(ResourceMgr.DataPath + "fish/b.unity3d");
         UIMonoBehaviour update = Singletion<WindowMgr>.Instance.CreateUIByName("UICheckUpdate");
         try
@@ -63,7 +64,7 @@ public class UpdateTests : IDisposable
             ClickSure(UnityEngine.Object.FindObjectOfType<UIMessageBox>());
             LoopbackServer.StepUntil(Started);
         }
-        finally { System.Globalization.CultureInfo.CurrentCulture = culture; }
+        finally { CultureInfo.CurrentCulture = culture; }
 
         Assert.Equal("new b", File.ReadAllText(ResourceMgr.DataPath + "fish/b.unity3d"));
         Assert.Contains("222 fish/b.unity3d", File.ReadAllText(ResourceMgr.DataPath + "md5files.txt"));
