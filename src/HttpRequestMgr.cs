@@ -133,8 +133,8 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
         }
         else
         {
-            // With no response and no exception (a timeout), the error callback gets the state's name
-            // and code 0.
+            // With no response the error callback gets the exception's message, or, with no
+            // exception either (a timeout), the state's name and code 0.
             if (request.Exception != null)
             {
                 // The code stays 0 unless the failure is a SocketException, so 0 means no socket
