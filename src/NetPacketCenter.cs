@@ -49,8 +49,8 @@ public static class NetPacketCenter
         {
             return false;
         }
-        mainID = (int)(info.cmdID >> 16);
-        subID = (int)(info.cmdID & 0xFFFF);
+        mainID = (ushort)ProtoUtil.GetMainCMD((int)info.cmdID);
+        subID = (int)ProtoUtil.GetSubCMD((int)info.cmdID);
         return true;
     }
 

@@ -241,7 +241,7 @@ public class TcpClientUnit
 
     public static void GetIDInt32(uint id, ref ushort main, ref ushort sub)
     {
-        main = (ushort)(id >> 16);
-        sub = (ushort)(id & 0xFFFF);
+        main = (ushort)ProtoUtil.GetMainCMD((int)id);
+        sub = (ushort)ProtoUtil.GetSubCMD((int)id);
     }
 }
