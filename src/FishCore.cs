@@ -310,7 +310,7 @@ public class FishCore
                 if (NowScene.config.userServerColliderData) // 如果是使用的服务端数据采用的值是服务端的
                 {
                     PathPoint point = PosList.pathComList[0].FirstList[index];
-                    if (NowScene.rootNotify.Fishsee == FishSee.FishUpview)
+                    if (NowScene.rootNotify.Fishsee == FishSee.SideView)
                     {
                         colliderForward = new Vector3(point.NormalizedY.X,
                             point.NormalizedY.Y, point.NormalizedY.Z);
@@ -549,7 +549,7 @@ public class FishCore
         if (!serverPos.Equals(OldPosition))
         {
             Vector3 up = Vector3.zero;
-            if (NowScene.rootNotify.Fishsee == FishSee.FishUpview)
+            if (NowScene.rootNotify.Fishsee == FishSee.SideView)
             {
                 up = Vector3.up;
             }

@@ -10,7 +10,6 @@ namespace PelroTo {
   #region Enums
   public enum RootEnum {
     [pbr::OriginalName("None")] None = 0,
-    [pbr::OriginalName("None", PreferredAlias = false)] Default = 0,
     [pbr::OriginalName("SideView")] SideView = 1,
     [pbr::OriginalName("TopView")] TopView = 2,
     [pbr::OriginalName("UpwardView")] UpwardView = 3,
@@ -20,7 +19,6 @@ namespace PelroTo {
 
   public enum FishSee {
     [pbr::OriginalName("sideView")] SideView = 0,
-    [pbr::OriginalName("sideView", PreferredAlias = false)] FishUpview = 0,
     [pbr::OriginalName("topView")] TopView = 1,
     [pbr::OriginalName("upwardView")] UpwardView = 2,
   }

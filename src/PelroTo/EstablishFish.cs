@@ -96,9 +96,9 @@ namespace PelroTo {
     /// Default is the value that is left off the wire, so a peer that sends nothing for this field
     /// reads back as Default.
     /// </summary>
-    private RootEnum rootMessageIn_ = RootEnum.Default;
+    private RootEnum rootMessageIn_ = RootEnum.None;
     public const int RootMessageOutFieldNumber = 21;
-    private RootEnum rootMessageOut_ = RootEnum.Default;
+    private RootEnum rootMessageOut_ = RootEnum.None;
     public const int AddFrameFieldNumber = 22;
     private int addFrame_;
     /// <summary>
@@ -433,8 +433,8 @@ namespace PelroTo {
       // RepeatedField hashes the same every time.
       hash ^= messageList_.GetHashCode();
       if (FileName.Length != 0) hash ^= FileName.GetHashCode();
-      if (RootMessageIn != RootEnum.Default) hash ^= RootMessageIn.GetHashCode();
-      if (RootMessageOut != RootEnum.Default) hash ^= RootMessageOut.GetHashCode();
+      if (RootMessageIn != RootEnum.None) hash ^= RootMessageIn.GetHashCode();
+      if (RootMessageOut != RootEnum.None) hash ^= RootMessageOut.GetHashCode();
       if (AddFrame != 0) hash ^= AddFrame.GetHashCode();
       if (fastInfo_ != null) hash ^= FastInfo.GetHashCode();
       return hash;
@@ -530,13 +530,13 @@ namespace PelroTo {
         output.WriteRawTag(154, 1);
         output.WriteString(FileName);
       }
-      if (RootMessageIn != RootEnum.Default) {
+      if (RootMessageIn != RootEnum.None) {
         output.WriteRawTag(160, 1);
         // The enum goes out as its integer value, so values the schema does not define still
         // round-trip unchanged.
         output.WriteEnum((int) RootMessageIn);
       }
-      if (RootMessageOut != RootEnum.Default) {
+      if (RootMessageOut != RootEnum.None) {
         output.WriteRawTag(168, 1);
         output.WriteEnum((int) RootMessageOut);
       }
@@ -611,10 +611,10 @@ namespace PelroTo {
       if (FileName.Length != 0) {
         size += 2 + CodedOutputStream.ComputeStringSize(FileName);
       }
-      if (RootMessageIn != RootEnum.Default) {
+      if (RootMessageIn != RootEnum.None) {
         size += 2 + CodedOutputStream.ComputeEnumSize((int) RootMessageIn);
       }
-      if (RootMessageOut != RootEnum.Default) {
+      if (RootMessageOut != RootEnum.None) {
         size += 2 + CodedOutputStream.ComputeEnumSize((int) RootMessageOut);
       }
       if (AddFrame != 0) {
@@ -696,10 +696,10 @@ namespace PelroTo {
       if (other.FileName.Length != 0) {
         FileName = other.FileName;
       }
-      if (other.RootMessageIn != RootEnum.Default) {
+      if (other.RootMessageIn != RootEnum.None) {
         RootMessageIn = other.RootMessageIn;
       }
-      if (other.RootMessageOut != RootEnum.Default) {
+      if (other.RootMessageOut != RootEnum.None) {
         RootMessageOut = other.RootMessageOut;
       }
       if (other.AddFrame != 0) {
