@@ -84,13 +84,13 @@ public class BaseMgr
     /// </summary>
     /// <param name="id">主消息ID</param>
     /// <param name="callBack">回调函数地址</param>
-    /// <param name="height 默认消息头"></param>
-    protected void RegisterNetProtoListener(MsgID id, Action<PacketInfo> callBack, MsgID height = MsgID.MDM_GF_GAME)
+    /// <param name="high 默认消息头"></param>
+    protected void RegisterNetProtoListener(MsgID id, Action<PacketInfo> callBack, MsgID high = MsgID.MDM_GF_GAME)
     {
         // The listener key combines header and id. Registering under another header gives a
         // different key, so unregister with the same pair.
-        uint t = ProtoUtil.MakeInt32((ushort)height, (ushort)id);
-        NetPacketCenter.RegisterRequest(t, callBack);
+        uint cmdId = ProtoUtil.MakeInt32((ushort)high, (ushort)id);
+        NetPacketCenter.RegisterRequest(cmdId, callBack);
     }
 
     /// <summary>
@@ -98,24 +98,24 @@ public class BaseMgr
     /// </summary>
     /// <param name="id">主消息ID</param>
     /// <param name="callBack">回调函数地址</param>
-    /// <param name="height 默认消息头"></param>
-    protected void UnRegisterNetProtoListener(MsgID id, Action<PacketInfo> callBack, MsgID height = MsgID.MDM_GF_GAME)
+    /// <param name="high 默认消息头"></param>
+    protected void UnRegisterNetProtoListener(MsgID id, Action<PacketInfo> callBack, MsgID high = MsgID.MDM_GF_GAME)
     {
-        uint t = ProtoUtil.MakeInt32((ushort)height, (ushort)id);
+        uint cmdId = ProtoUtil.MakeInt32((ushort)high, (ushort)id);
         // The callback must be the same delegate instance that was registered. A newly written
         // lambda never matches.
-        NetPacketCenter.UnRegisterRequest(t, callBack);
+        NetPacketCenter.UnRegisterRequest(cmdId, callBack);
     }
 
     /// <summary>
     /// 封装函数：删除该返回码注册的所有事件回调函数，该接口仅应用于Protobuf3 Message
     /// </summary>
     /// <param name="id">主消息ID</param>
-    /// <param name="height 默认消息头"></param>
-    protected void DelRegisterNetProtoListener(MsgID id, MsgID height = MsgID.MDM_GF_GAME)
+    /// <param name="high 默认消息头"></param>
+    protected void DelRegisterNetProtoListener(MsgID id, MsgID high = MsgID.MDM_GF_GAME)
     {
-        uint t = ProtoUtil.MakeInt32((ushort)height, (ushort)id);
-        NetPacketCenter.DelRegisterRequest(t);
+        uint cmdId = ProtoUtil.MakeInt32((ushort)high, (ushort)id);
+        NetPacketCenter.DelRegisterRequest(cmdId);
     }
 
     /// <summary>
@@ -127,20 +127,20 @@ public class BaseMgr
     /// <param name="id"></param>
     protected void SendMessagePackage(MsgID id, params MsgID[] MsgIDs)
     {
-        // Outgoing keys always use header 99, not the MDM_GF_GAME default used for listeners.
-        uint t = ProtoUtil.MakeInt32(99, (ushort)id);
+        // Outgoing keys are always sent under MDM_GF_GAME, whatever header a listener used.
+        uint cmdId = ProtoUtil.MakeInt32((ushort)MsgID.MDM_GF_GAME, (ushort)id);
         // One combined key per extra id. The array is empty when none are passed.
-        uint[] compindInt = new uint[MsgIDs.Length];
+        uint[] protoIds = new uint[MsgIDs.Length];
 
         if (MsgIDs.Length > 0)
         {
             for (int i = 0; i < MsgIDs.Length; i++)
             {
-                compindInt[i] = ProtoUtil.MakeInt32(99, (ushort)MsgIDs[i]);
+                protoIds[i] = ProtoUtil.MakeInt32((ushort)MsgID.MDM_GF_GAME, (ushort)MsgIDs[i]);
             }
         }
 
-        Singletion<TCPClientMgr>.Instance.SendPacket(t, 2, compindInt);
+        Singletion<TCPClientMgr>.Instance.SendPacket(cmdId, (int)enSocketType.Game, protoIds);
     }
 
 
@@ -154,20 +154,20 @@ public class BaseMgr
     /// <param name="Msg"></param>
     protected void SendMessagePackage(MsgID id, IMessage Msg, params MsgID[] MsgIDs)
     {
-        uint t = ProtoUtil.MakeInt32(99, (ushort)id);
-        uint[] compindInt = new uint[MsgIDs.Length];
+        uint cmdId = ProtoUtil.MakeInt32((ushort)MsgID.MDM_GF_GAME, (ushort)id);
+        uint[] protoIds = new uint[MsgIDs.Length];
         #region 组合发包头消息，发送后续消息所在的组合协议
         if (MsgIDs.Length > 0)
         {
             for (int i = 0; i < MsgIDs.Length; i++)
             {
-                compindInt[i] = ProtoUtil.MakeInt32(99, (ushort)MsgIDs[i]);
+                protoIds[i] = ProtoUtil.MakeInt32((ushort)MsgID.MDM_GF_GAME, (ushort)MsgIDs[i]);
             }
         }
         #endregion
 
         // A null Msg throws here, before anything is sent.
-        Singletion<TCPClientMgr>.Instance.SendPacket(t, Msg.ToByteArray(), 2, compindInt);
+        Singletion<TCPClientMgr>.Instance.SendPacket(cmdId, Msg.ToByteArray(), (int)enSocketType.Game, protoIds);
     }
 
     /// <summary> @ --基础注册协议函数--
@@ -198,12 +198,12 @@ public class BaseMgr
         //收到服务器发过来的统一频率
         RegisterNetProtoListener(MsgID.CMD_S_CurrentFrame, (PacketInfo msg) =>
         {
-            CurrentFrame rebateCoin = new CurrentFrame();
-            rebateCoin.MergeFrom(msg.PacketBytes);
+            CurrentFrame currentFrame = new CurrentFrame();
+            currentFrame.MergeFrom(msg.PacketBytes);
 
             // Every CurrentFrame message resets mainUpdate to the server frame, which keeps
             // clients in step.
-            mainUpdate.SetFrame(rebateCoin.Frame);
+            mainUpdate.SetFrame(currentFrame.Frame);
         });
 
         //生成新的鱼
@@ -220,9 +220,9 @@ public class BaseMgr
         //场景切换的时候需要强制创建之后的鱼
         RegisterNetProtoListener(MsgID.CMD_S_SceneFishs, (PacketInfo msg) =>
         {
-            SceneFishs pEstablishFish = new SceneFishs();
-            pEstablishFish.MergeFrom(msg.PacketBytes);
-            gameClient.RecivSceneFishs(pEstablishFish);
+            SceneFishs sceneFishs = new SceneFishs();
+            sceneFishs.MergeFrom(msg.PacketBytes);
+            gameClient.RecivSceneFishs(sceneFishs);
         });
 
         //快速逃跑指令

@@ -223,14 +223,14 @@ public class Bullet
 	#endregion
 
 	#region 设置子弹旋转角度
-	public void SetBulletAngle(Vector3 pos0, Vector3 pos1)
+	public void SetBulletAngle(Vector3 newPos, Vector3 oldPos)
 	{
-		Vector2 pos2 = pos0 - pos1;
+		Vector2 direction = newPos - oldPos;
 		if (this != null && ModeGameObj != null)
 		{
 			// Vector2.Angle is unsigned (0 to 180), so the sign is set by which side of up the
 			// motion lies; rightward motion gives a clockwise, negative Z.
-			ModeGameObj.transform.localEulerAngles = new Vector3(0, 0, pos2.x > 0 ? -Vector2.Angle(Vector2.up,pos2):Vector2.Angle(Vector2.up,pos2)); 
+			ModeGameObj.transform.localEulerAngles = new Vector3(0, 0, direction.x > 0 ? -Vector2.Angle(Vector2.up,direction):Vector2.Angle(Vector2.up,direction)); 
 		}
 	}
 	#endregion
@@ -346,9 +346,8 @@ public class Bullet
 		float x2 = fishPos.x;
 		float y2 = fishPos.y;
 		float radian = Mathf.Atan2(y2 - y1, x2 - x1);
-		float angle = radian;
-		Deltax = Mathf.Cos(angle) * BulletSpeed;
-		Deltay = Mathf.Sin(angle) * BulletSpeed;
+		Deltax = Mathf.Cos(radian) * BulletSpeed;
+		Deltay = Mathf.Sin(radian) * BulletSpeed;
 		// Ends the flight two frames before the predicted meeting so OnUpdate applies the hit to
 		// the fish, e.g. framecnt 30 gives EndFrame BeginFrame+28; never before BeginFrame.
 		EndFrame = BeginFrame + Mathf.Max(0, framecnt - 2);   //追踪子弹的帧数时间更改成当前累计时间

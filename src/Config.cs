@@ -91,7 +91,6 @@ public class Config : MonoBehaviour, UpdateInterface
     public void loadPath(string fileName)
     {
         //读取路径文件
-        PathGroup path = new PathGroup();
  
         string fileUrl = "FishFile/";
         if (userServerColliderData)
@@ -100,12 +99,12 @@ public class Config : MonoBehaviour, UpdateInterface
             fileName = fileName + "_S";
         }
         byte[] data = Singletion<ResourceMgr>.Instance.LoadByteFile(fileUrl + fileName, fileName);
-        path = PathGroup.Parser.ParseFrom(data);
-        foreach (SinglePath singlePathTmp in path.PathList)
+        PathGroup pathGroup = PathGroup.Parser.ParseFrom(data);
+        foreach (SinglePath singlePathTmp in pathGroup.PathList)
         {
             SavedPathClient[singlePathTmp.PathName] = singlePathTmp;
         }
-        foreach (SinglePathMul singlePathTmp in path.PathListmul)
+        foreach (SinglePathMul singlePathTmp in pathGroup.PathListmul)
         {
             SavedPathMul[singlePathTmp.PathName] = singlePathTmp;
         }
@@ -113,10 +112,9 @@ public class Config : MonoBehaviour, UpdateInterface
 
     public void InitCollider()
     {
-        FishColliderGroup colliderGroup = new FishColliderGroup();
         string fileUrl = "FishFile/Collider";
         byte[] data = Singletion<ResourceMgr>.Instance.LoadByteFile(fileUrl, "Collider");
-        colliderGroup = FishColliderGroup.Parser.ParseFrom(data);
+        FishColliderGroup colliderGroup = FishColliderGroup.Parser.ParseFrom(data);
         foreach (FishCollider collider in colliderGroup.ColliderList)
         {
             FishColliderList[collider.FishName] = collider;
@@ -211,12 +209,12 @@ public class Config : MonoBehaviour, UpdateInterface
     }
 
     //得到路径
-    public bool GetPathPoints(string pathName, ref PathCom pathList, ref List<ActionData> actionList)
+    public bool GetPathPoints(string pathName, ref PathCom pathCom, ref List<ActionData> actionList)
     {
         // actionList is replaced by a new list, not cleared, so a caller reference to the old list
         // keeps old data.
         actionList = new List<ActionData>();
-        pathList.ActionList.Clear();
+        pathCom.ActionList.Clear();
         int failCnt = 0;
         bool haveCopyPathName = false;
         if (!SavedPathClient.ContainsKey(pathName))
@@ -244,26 +242,26 @@ public class Config : MonoBehaviour, UpdateInterface
             // Idle-frame actions stay with the path; all others go to the caller's list.
             if (ad.IsIdleFrame)
             {
-                pathList.ActionList.Add(ad1);
+                pathCom.ActionList.Add(ad1);
             }
             else
             {
                 actionList.Add(ad1);
             }
         }
-        pathList.FirstList = SavedPathClient[pathName].PathPointList;
-        int s1 = spath.CopyStartFrame; int s2 = spath.CopyEndFrame;
+        pathCom.FirstList = SavedPathClient[pathName].PathPointList;
+        int startFrame = spath.CopyStartFrame; int endFrame = spath.CopyEndFrame;
         // Zero or negative bounds mean the whole path: from frame 1 to the point count.
-        if (s1 <= 0) s1 = 1;
-        if (s2 <= 0) s2 = pathList.FirstList.Count;
-        pathList.StartFrame = s1;
-        pathList.EndFrame = s2;
-        pathList.pathChange = new PathChange();
-        pathList.pathChange.offset = new Vector3(spath.Offset.X, spath.Offset.Y, spath.Offset.Z);
-        pathList.pathChange.foldX = spath.FoldX;
-        pathList.pathChange.foldY = spath.FoldY;
-        pathList.pathChange.foldZ = spath.FoldZ;
-        pathList.pathChange.speedScale = spath.SpeedScale;
+        if (startFrame <= 0) startFrame = 1;
+        if (endFrame <= 0) endFrame = pathCom.FirstList.Count;
+        pathCom.StartFrame = startFrame;
+        pathCom.EndFrame = endFrame;
+        pathCom.pathChange = new PathChange();
+        pathCom.pathChange.offset = new Vector3(spath.Offset.X, spath.Offset.Y, spath.Offset.Z);
+        pathCom.pathChange.foldX = spath.FoldX;
+        pathCom.pathChange.foldY = spath.FoldY;
+        pathCom.pathChange.foldZ = spath.FoldZ;
+        pathCom.pathChange.speedScale = spath.SpeedScale;
         failCnt += 1;
 
         return true;

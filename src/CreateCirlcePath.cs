@@ -14,19 +14,19 @@ public class CreateCirlcePath : MonoBehaviour
         // The angle step is 2π/count, and count circles make one ring. With count=12 the step is
         // 30°.
         float offsetRadian = Mathf.PI*2 / count;
-        var testcount = 2;
+        var controlPointCount = 2;
         for (int i=0;i<count;i++)
         {
             var circle = new GameObject("Circle_R"+ length + "_C" + count + "_T" + time + "_" + i);
             circle.transform.parent = transform;
             var path = circle.AddComponent<CreatePath>();
-            path.paths = new Transform[testcount];
+            path.paths = new Transform[controlPointCount];
             var offset = new Vector3();
-            for (int k=0;k<testcount;k++)
+            for (int k=0;k<controlPointCount;k++)
             {
-                var gameOb = new GameObject("Child");
-                gameOb.transform.parent = circle.transform;
-                path.paths[k] = gameOb.transform;
+                var point = new GameObject("Child");
+                point.transform.parent = circle.transform;
+                path.paths[k] = point.transform;
                 offset.y = length * Mathf.Cos(i * offsetRadian);
                 offset.z = length * Mathf.Sin(i * offsetRadian);
             }

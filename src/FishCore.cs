@@ -90,17 +90,17 @@ public class FishCore
     /// </summary>
     public static FishCore MakeNewFish(GameClient s, EstablishFish value)
     {
-        int value_FishId = value.FishId;
-        int value_FishType = value.FishType;
-        int value_Frame = value.Frame;
-        string value_PathName = value.PathName;
+        int fishId = value.FishId;
+        int fishType = value.FishType;
+        int frame = value.Frame;
+        string pathName = value.PathName;
 
         FishCore result = new FishCore();
         result.bornLocalTime = Environment.TickCount;
         // Spawns that arrive late start part-way along the path rather than at its first point.
-        result.existTimeWhenBorn = s.GetNowFrame() - value_Frame;
+        result.existTimeWhenBorn = s.GetNowFrame() - frame;
 
-        string fishName = s.config.gameConfig.FishConfigs[value_FishType].FishName;
+        string fishName = s.config.gameConfig.FishConfigs[fishType].FishName;
         result.FishName = fishName;
         result.ColliderOrigin = s.config.GetCollider(fishName);
         int colliderNum = result.ColliderOrigin.Count;
@@ -112,18 +112,18 @@ public class FishCore
             result.ColliderTemp[i] = new CircleStruct();
         }
 
-        result.actionConfigList = new List<FishActionData>(s.config.gameConfig.FishConfigs[value_FishType].FishActionDataList);
+        result.actionConfigList = new List<FishActionData>(s.config.gameConfig.FishConfigs[fishType].FishActionDataList);
         result.FastenOldFish = value.FastenOldFish;
         result.Toward = value.Toward;
-        result.FishId = value_FishId;
-        result.FishType = value_FishType;
-        result.BeginFrame = value_Frame;
-        result.CreateFrame = s.GetNowFrame() - value_Frame;
+        result.FishId = fishId;
+        result.FishType = fishType;
+        result.BeginFrame = frame;
+        result.CreateFrame = s.GetNowFrame() - frame;
 
         // PosList and ActionList are filled here; nothing below may run without a valid path.
         if (!s.config.GetPathMul(value.PathName, value.FileName, ref result.PosList, ref result.ActionList))
         {
-            Debug.LogError("can not find path pathName = " + value.PathName + " fishID = " + value_FishId);
+            Debug.LogError("can not find path pathName = " + value.PathName + " fishID = " + fishId);
             return null;
         }
         // A fresh PathChange, so offset, fold and speed start from its own defaults before the
@@ -137,14 +137,14 @@ public class FishCore
         result.PosList.pathChange.foldZ ^= value.FoldZ;
         result.PosList.pathChange.speedScale *= value.SpeedScale;
 
-        result.PathName = value_PathName;
-        result.FishModel = s.config.gameConfig.FishConfigs[value_FishType].FishModel;
+        result.PathName = pathName;
+        result.FishModel = s.config.gameConfig.FishConfigs[fishType].FishModel;
         result.PathLen = result.PosList.GetRealCount();
         result.SkillType = value.SkillType;
         result.Position = Vector3.zero;
         result.IsKilled = false;
         result.NowScene = s;
-        result.fishData = s.config.gameConfig.FishConfigs[value_FishType];
+        result.fishData = s.config.gameConfig.FishConfigs[fishType];
 
         result.FastList = new List<FastData>();
         if (value.FastInfo != null)
@@ -154,9 +154,9 @@ public class FishCore
         result.randomNum = value.RandomNum;
         //message
         result.MessageList = new RepeatedField<MessageTimer>();
-        foreach (var i in value.MessageList)
+        foreach (var timer in value.MessageList)
         {
-            result.MessageList.Add(new MessageTimer(i));
+            result.MessageList.Add(new MessageTimer(timer));
         }
         result.leaveMessage = value.LeaveMessage;
         // Depth comes from a lookup table by the message's Deep index only when the scene enables
@@ -190,17 +190,16 @@ public class FishCore
         result.ModeGameObj.transform.localScale = Vector3.one * s.modeScale;
         // Placing at point 0 sets OldPosition, which the first ServerUpdate facing step measures
         // from.
-        var update = result.GetPos(0);
-        result.SetPosition(update);
+        result.SetPosition(result.GetPos(0));
 
         s.FishMessage(result.FishId, value.EnterMessage);
 
         result.FastenIn = value.FastenIn;
-        // Boost at spawn; AddFast takes an absolute frame, and value_Frame equals BeginFrame here,
+        // Boost at spawn; AddFast takes an absolute frame, and frame equals BeginFrame here,
         // so the boost starts at relative frame 0.
         if (result.FastenIn)
         {
-            result.AddFast(value_Frame, Common.FastenInDuration, Common.FastenInSpeed);
+            result.AddFast(frame, Common.FastenInDuration, Common.FastenInSpeed);
         }
         return result;
     }
@@ -215,14 +214,14 @@ public class FishCore
     {
         SetNowFrame(frame);
         //Send the message only once when meets the condition.
-        foreach (var i in MessageList)
+        foreach (var timer in MessageList)
         {
-            if (NowFrameIndex >= i.PassFrame)
+            if (NowFrameIndex >= timer.PassFrame)
             {
-                NowScene.FishMessage(FishId, i.Message);
+                NowScene.FishMessage(FishId, timer.Message);
                 // Pushing PassFrame far ahead stops this message from firing again without
                 // removing it from the list being enumerated.
-                i.PassFrame += 10000000;//avoid called again
+                timer.PassFrame += 10000000;//avoid called again
             }
         }
         // Actions are consumed in order, one per tick at most; nowIdleIndex only grows.
@@ -417,16 +416,16 @@ public class FishCore
 
             // Radius shrinks or grows with depth through the same three-to-two scale as the
             // position.
-            float F = ColliderOrigin[i].Radius * NowScene.modeScale * scale;
+            float radius = ColliderOrigin[i].Radius * NowScene.modeScale * scale;
 
             ColliderTemp[i].position = colliderScenePos;
-            ColliderTemp[i].radius = F;
+            ColliderTemp[i].radius = radius;
 
             // The length check guards against a collider array shorter than the circle list.
             if (NowScene.ShowCollider && ColliderObjects.Length > i)
             {
                 ColliderObjects[i].transform.position = colliderScenePos;
-                ColliderObjects[i].transform.localScale = F * Vector3.one;
+                ColliderObjects[i].transform.localScale = radius * Vector3.one;
             }
         }
     }

@@ -12,7 +12,7 @@ public class FishHelper
     private static FishEditorMgr editMgr;
     private static FishOnlineMgr onlineMgr;
     private static BaseMgr baseMgr;
-    private static int bType;
+    private static int gameType;
 
     public FishHelper()
     {
@@ -24,8 +24,8 @@ public class FishHelper
     /// </summary>
     public static void Init(int type = (int)GameType.Online)
     {
-        bType = type;
-        switch (bType)
+        gameType = type;
+        switch (gameType)
         {
             case (int)GameType.Online: onlineMgr = new FishOnlineMgr(); baseMgr = onlineMgr; onlineMgr.Init(); break;
             case (int)GameType.Local: localMgr = new FishSingleMgr(); baseMgr = localMgr; localMgr.Init(); break;
@@ -46,8 +46,8 @@ public class FishHelper
     /// </summary>
     public static void Exit(int type = (int)GameType.Online)
     {
-        bType = type;
-        switch (bType)
+        gameType = type;
+        switch (gameType)
         {
             case (int)GameType.Online: if (onlineMgr != null) { onlineMgr.Exit(); } break;
             case (int)GameType.Local: break;
@@ -106,9 +106,7 @@ public class FishHelper
 
     public static Vector3 GetGunPos(int chair)
     {
-        Vector3 gunpos = baseMgr.CurClient().config.GunPos[chair];
-
-        return gunpos;
+        return baseMgr.CurClient().config.GunPos[chair];
     }
 
     /// <summary>
@@ -237,7 +235,7 @@ public class FishHelper
     }
 
     [NoToLuaAttribute]
-    public static void CallLuaFunction<T>(string funcName, T flag, string module = "")
+    public static void CallLuaFunction<T>(string funcName, T arg, string module = "")
     {
         if (module == string.Empty)
         {
@@ -245,7 +243,7 @@ public class FishHelper
         }
         LuaInterface.LuaFunction func = LuaUtil.GetLuaFunction(module, funcName);
         if (func != null)
-            func.Call(flag);
+            func.Call(arg);
     }
 
     [NoToLuaAttribute]

@@ -27,12 +27,12 @@ public class FishItem
     /// <summary>
     /// obj is read without a null check, so despite its default it must be given.
     /// </summary>
-    public FishItem(int id = 0, int type = 0, int skill = 0, UnityEngine.GameObject obj = null, Vector3 logicPos = new Vector3(), string name = "", bool inScene = false,string fishname = "")
+    public FishItem(int id = 0, int type = 0, int skill = 0, UnityEngine.GameObject obj = null, Vector3 logicPos = new Vector3(), string fishModel = "", bool inScreen = false,string fishName = "")
     {
         FishId = id; 
         FishType = type; 
         SkillType = skill;
-        FishModel = name;
+        FishModel = fishModel;
         ModelPosX = obj.transform.localPosition.x;
         ModelPosY = obj.transform.localPosition.y;
         ModelPosZ = obj.transform.localPosition.z;
@@ -42,8 +42,8 @@ public class FishItem
         ModelAngleX = obj.transform.localEulerAngles.x;
         ModelAngleY = obj.transform.localEulerAngles.y;
         ModelAngleZ = obj.transform.localEulerAngles.z;
-        InScreen = inScene;  
-        FishName = fishname;
+        InScreen = inScreen;  
+        FishName = fishName;
         LogicPosX = logicPos.x;
         LogicPosY = logicPos.y;
         LogicPosZ = logicPos.z;      

@@ -102,7 +102,6 @@ public class GameClient : MonoBehaviour,UpdateInterface
         LuaFunction func = lua.GetFunction("Init");
         func.Call(this.gameObject);
         func.Dispose();
-        func = null;
     }
 
 	public void CloseLua()
@@ -179,14 +178,14 @@ public class GameClient : MonoBehaviour,UpdateInterface
 		}
 	}
 
-	public void RecivSceneFishs (SceneFishs fish)
+	public void RecivSceneFishs (SceneFishs sceneFishs)
 	{
-		FishCore pScript = NewFish(fish.Fishs);
-		if(pScript != null)
+		FishCore fish = NewFish(sceneFishs.Fishs);
+		if(fish != null)
 		{
-			foreach (var fast in fish.Fasts)
+			foreach (var fast in sceneFishs.Fasts)
 			{
-				pScript.AddFast(fast.Frame,fast.Duration,fast.Speed);
+				fish.AddFast(fast.Frame,fast.Duration,fast.Speed);
 			}
 		}
 	}
@@ -451,8 +450,7 @@ public class GameClient : MonoBehaviour,UpdateInterface
 			{
 				if(FishList.ContainsKey(removeFish.FishId))
 				{
-                    FishCore core = FishList[removeFish.FishId];
-					core.TryFishDie();
+                    FishList[removeFish.FishId].TryFishDie();
 					Temp.Add (removeFish.FishId);
 				}
 			}
@@ -529,8 +527,7 @@ public class GameClient : MonoBehaviour,UpdateInterface
 	/// </summary>
 	public void RemoveFish(int fishId)
 	{
-		FishCore fish=FishList[fishId];
-		fish.SetFishDie();
+		FishList[fishId].SetFishDie();
         FishList.Remove(fishId);
 	}
 		
@@ -682,9 +679,7 @@ public class GameClient : MonoBehaviour,UpdateInterface
 	/// </summary>
 	public List<int> GetFishByScreenPoint(Vector2 v2)
 	{
-		Vector3 dbg = v2;
-
-		v2 = MonoSingletion<TinyTransform>.Instance.GetScreenToScenePositionZequal0 (dbg);
+		v2 = MonoSingletion<TinyTransform>.Instance.GetScreenToScenePositionZequal0 (v2);
 
 		List<int> fishList = new List<int> ();
 		foreach (var item in FishList)

@@ -5,10 +5,10 @@ using UnityEngine;
 
 public class UpdateCell
 {
-    public UpdateCell(GameObject o, UpdateInterface s)
+    public UpdateCell(GameObject gameObj, UpdateInterface updateScript)
     {
-        script = s;
-        obj = o;
+        script = updateScript;
+        obj = gameObj;
     }
     public UpdateInterface script { get; set; }
     public GameObject obj { get; set; }

@@ -85,9 +85,9 @@ public class PathCom
     /// </summary>
     public Vector3 GetPoint(int index)
     {
-        int easyIndex=index;
+        int firstIndex=index;
         //循环动作 重置路径索引到循环开始位置
-        int playDelIndex = 0;
+        int idleSoFar = 0;
         int startPos = 0;
         int endPos = 0;
         foreach (var action in ActionList)
@@ -95,34 +95,34 @@ public class PathCom
             int actionNum= action.ActionFrame;
             int actionIdleNum = action.PlayIdleIndex;
             int actionTotalNum = actionNum + actionIdleNum;
-            startPos = actionNum + playDelIndex;
+            startPos = actionNum + idleSoFar;
             endPos = startPos + actionIdleNum;
-            playDelIndex += actionIdleNum;
+            idleSoFar += actionIdleNum;
             if (index < startPos)
             {
-                easyIndex = index - (playDelIndex - actionIdleNum);
+                firstIndex = index - (idleSoFar - actionIdleNum);
                 break;
             }
             else if (index >= startPos && index < endPos)
             {
-                easyIndex = startPos - (playDelIndex - actionIdleNum) - 1;
+                firstIndex = startPos - (idleSoFar - actionIdleNum) - 1;
                 break;
             }
             else
             {
-                easyIndex= index - playDelIndex;
+                firstIndex= index - idleSoFar;
             }
         }
-        if (easyIndex < 0)
+        if (firstIndex < 0)
         {
             Debug.Log("fffff");
         }
 
         PelroTo.Vec3 v = null;
         //首先 计算原曲线上的点
-        if (easyIndex < GetFirstCount())
+        if (firstIndex < GetFirstCount())
         {
-            v =GetFirstPoint(easyIndex);
+            v =GetFirstPoint(firstIndex);
         }
         else
         {
@@ -165,12 +165,12 @@ public class PathComMul
 
     public int GetRealCount()
     {
-        int idleCount = 0;
+        int realCount = 0;
         foreach (var item in pathComList)
         {
-            idleCount += item.GetRealCount();
+            realCount += item.GetRealCount();
         }
-        return idleCount;
+        return realCount;
     }
 
     public float GetSpeedScale()

@@ -56,7 +56,6 @@ public class PathManager : MonoBehaviour
         LuaFunction main = lua.GetFunction("PathMain", true);
         main.Call();
         main.Dispose();
-        main = null;
         // Scaling is applied after the Lua main function and before the first panel, so the panel
         // is laid out with the adjusted offsets.
         SetScreenRatio();        

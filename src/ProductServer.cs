@@ -101,30 +101,30 @@ public class ProductServer
             // plus XY moves X twice.
             if (offsetRandomX)
             {
-                var maxx = 50;
-                var randomX = ran.Next(-maxx, maxx);
+                var maxOffset = 50;
+                var randomX = ran.Next(-maxOffset, maxOffset);
                 offset.X += randomX;
             }
             if (offsetRandomY)
             {
-                var maxx = 50;
-                var randomY = ran.Next(-maxx, maxx);
+                var maxOffset = 50;
+                var randomY = ran.Next(-maxOffset, maxOffset);
                 offset.Y += randomY;
             }
             if (offsetRandomXY)
             {
-                var maxx = 50;
-                var randomX = ran.Next(-maxx, maxx);
-                var randomY = ran.Next(-maxx, maxx);
+                var maxOffset = 50;
+                var randomX = ran.Next(-maxOffset, maxOffset);
+                var randomY = ran.Next(-maxOffset, maxOffset);
                 offset.X += randomX;
                 offset.Y += randomY;
             }
             if (offsetRandomXYZ)
             {
-                var maxx = 50;
-                var randomX = ran.Next(-maxx, maxx);
-                var randomY = ran.Next(-maxx, maxx);
-                var randomZ = ran.Next(-maxx, maxx);
+                var maxOffset = 50;
+                var randomX = ran.Next(-maxOffset, maxOffset);
+                var randomY = ran.Next(-maxOffset, maxOffset);
+                var randomZ = ran.Next(-maxOffset, maxOffset);
                 offset.X += randomX;
                 offset.Y += randomY;
                 offset.Z += randomZ;
@@ -139,55 +139,55 @@ public class ProductServer
             ProductLogicFish(frame, typeName, productItem.ContentName, productItem.FileName, enterMessage, leaveMessage, messageList, rootMessageIn, rootMessageOut, fastenOldFish, fastenIn, toward, offset, foldX, foldY, foldZ, speedScale, deep);
             // The first six group fish sit on the +X, -X, +Y, -Y, +Z and -Z sides at a distance of
             // 35..69, with up to half that distance of jitter on the other axes. For example,
-            // x3=40 at i=0 gives x=40 and y, z in -20..19. From the seventh fish on, all three
-            // axes are random within ±x3.
+            // distance=40 at i=0 gives x=40 and y, z in -20..19. From the seventh fish on, all three
+            // axes are random within ±distance.
             for (int i = 0; i < group; i++)
             {
-                var x3 = ran.Next(35, 70);
+                var distance = ran.Next(35, 70);
                 var x = 0;
                 var y = 0;
                 var z = 0;
                 if (i == 0)
                 {
-                    x = x3;
-                    z = ran.Next(-x3 / 2, x3 / 2);
-                    y = ran.Next(-x3 / 2, x3 / 2);
+                    x = distance;
+                    z = ran.Next(-distance / 2, distance / 2);
+                    y = ran.Next(-distance / 2, distance / 2);
                 }
                 else if (i == 1)
                 {
-                    x = -x3;
-                    z = ran.Next(-x3 / 2, x3 / 2);
-                    y = ran.Next(-x3 / 2, x3 / 2);
+                    x = -distance;
+                    z = ran.Next(-distance / 2, distance / 2);
+                    y = ran.Next(-distance / 2, distance / 2);
                 }
                 else if (i == 2)
                 {
-                    y = x3;
-                    x = ran.Next(-x3 / 2, x3 / 2);
-                    z = ran.Next(-x3 / 2, x3 / 2);
+                    y = distance;
+                    x = ran.Next(-distance / 2, distance / 2);
+                    z = ran.Next(-distance / 2, distance / 2);
                 }
                 else if (i == 3)
                 {
-                    y = -x3;
-                    x = ran.Next(-x3 / 2, x3 / 2);
-                    z = ran.Next(-x3 / 2, x3 / 2);
+                    y = -distance;
+                    x = ran.Next(-distance / 2, distance / 2);
+                    z = ran.Next(-distance / 2, distance / 2);
                 }
                 else if (i == 4)
                 {
-                    z = x3;
-                    x = ran.Next(-x3 / 2, x3 / 2);
-                    y = ran.Next(-x3 / 2, x3 / 2);
+                    z = distance;
+                    x = ran.Next(-distance / 2, distance / 2);
+                    y = ran.Next(-distance / 2, distance / 2);
                 }
                 else if (i == 5)
                 {
-                    z = -x3;
-                    x = ran.Next(-x3 / 2, x3 / 2);
-                    y = ran.Next(-x3 / 2, x3 / 2);
+                    z = -distance;
+                    x = ran.Next(-distance / 2, distance / 2);
+                    y = ran.Next(-distance / 2, distance / 2);
                 }
                 else
                 {
-                    x = ran.Next(-x3, x3);
-                    y = ran.Next(-x3, x3);
-                    z = ran.Next(-x3, x3);
+                    x = ran.Next(-distance, distance);
+                    y = ran.Next(-distance, distance);
+                    z = ran.Next(-distance, distance);
                 }
                 // Each member starts from a copy of the leader's offset, so the jitter never
                 // carries over between members.
@@ -423,8 +423,7 @@ public class ProductServer
         while (ProductFishsQueue.Count > 0)
         {
             var fish = ProductFishsQueue.ToArray()[0];
-            var frame = fish.Frame;
-            if (frame <= NowFrame)
+            if (fish.Frame <= NowFrame)
             {
                 // AddFrame is applied only here, so line fish leave the queue together with their
                 // leader but carry later frames.
@@ -443,8 +442,8 @@ public class ProductServer
         // Each entry whose frame has passed lowers IsYuZhen by one, earliest first.
         while (OutYuZhenQueue.Count > 0)
         {
-            var fish = OutYuZhenQueue.ToArray()[0];
-            if (fish <= NowFrame)
+            var outFrame = OutYuZhenQueue.ToArray()[0];
+            if (outFrame <= NowFrame)
             {
                 IsYuZhen--;
                 OutYuZhenQueue.Dequeue();

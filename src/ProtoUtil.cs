@@ -30,8 +30,7 @@ public class ProtoUtil
     {
         using (var m = new MemoryStream(Encoding.UTF8.GetBytes(content)))
         {
-            var t = Serializer.Deserialize<T>(m);
-            return t;
+            return Serializer.Deserialize<T>(m);
         }
     }
 
@@ -40,8 +39,7 @@ public class ProtoUtil
     {
         using (var m = new MemoryStream(content))
         {
-            var t = Serializer.Deserialize<T>(m);
-            return t;
+            return Serializer.Deserialize<T>(m);
         }
     }
 
@@ -76,16 +74,16 @@ public class ProtoUtil
     }
 
     /// <summary>
-    /// 拼装一个int32,height为高16位, low为低16位
+    /// 拼装一个int32,high为高16位, low为低16位
     /// </summary>
-    /// <param name="height"></param>
+    /// <param name="high"></param>
     /// <param name="low"></param>
     /// <returns></returns>
-    public static uint MakeInt32(ushort height, ushort low)
+    public static uint MakeInt32(ushort high, ushort low)
     {
-        // Example: height 2 and low 5 give 0x00020005 (131077). height is promoted to int before
-        // the shift, and the uint cast keeps the bits when height is 0x8000 or more.
-        return (uint)((height << 16) | low);
+        // Example: high 2 and low 5 give 0x00020005 (131077). high is promoted to int before
+        // the shift, and the uint cast keeps the bits when high is 0x8000 or more.
+        return (uint)((high << 16) | low);
     }
 
     /// <summary>
@@ -121,8 +119,7 @@ public class ProtoUtil
         {
             // Searches only the executing assembly and needs the namespace-qualified name. An
             // unknown name also yields null.
-            var instance = Assembly.GetExecutingAssembly().CreateInstance(className);
-            return instance;
+            return Assembly.GetExecutingAssembly().CreateInstance(className);
         }
         catch (Exception e) when (!(e is TargetInvocationException))
         {

@@ -25,22 +25,22 @@ public class StoreCollider : MonoBehaviour
             fc.ZBase = (int)child.localPosition.z;
             for (int j = 0; j < child.childCount; j++)
             {
-                Transform notchild = child.GetChild(j);
+                Transform circleNode = child.GetChild(j);
                 // Only direct children named exactly "o" (Colliders) or "O" (ColliderMax) count.
                 // The match is case-sensitive, and other names are ignored.
-                if (notchild.gameObject.name == "o")
+                if (circleNode.gameObject.name == "o")
                 {
                     ColliderCircle circle = new ColliderCircle();
-                    circle.Offset = new Vec3() { X = notchild.localPosition.x, Y = notchild.localPosition.y, Z = notchild.localPosition.z };
+                    circle.Offset = new Vec3() { X = circleNode.localPosition.x, Y = circleNode.localPosition.y, Z = circleNode.localPosition.z };
                     // The radius comes from the z scale only; the x and y scale are not read.
-                    circle.Radius = notchild.localScale.z;
+                    circle.Radius = circleNode.localScale.z;
                     fc.Colliders.Add(circle);
                 }
-                if (notchild.gameObject.name == "O")
+                if (circleNode.gameObject.name == "O")
                 {
                     ColliderCircle circle = new ColliderCircle();
-                    circle.Offset = new Vec3() { X = notchild.localPosition.x, Y = notchild.localPosition.y, Z = notchild.localPosition.z };
-                    circle.Radius = notchild.localScale.z;
+                    circle.Offset = new Vec3() { X = circleNode.localPosition.x, Y = circleNode.localPosition.y, Z = circleNode.localPosition.z };
+                    circle.Radius = circleNode.localScale.z;
                     fc.ColliderMax.Add(circle);
                 }
             }
