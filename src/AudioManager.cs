@@ -45,18 +45,18 @@ public class AudioManager : MonoBehaviour
         {
             if (instance == null)
             {
-                GameObject tmp = new GameObject("AudioManager");
+                GameObject managerGo = new GameObject("AudioManager");
                 GameObject oneShotGo = new GameObject("OneShot");
                 GameObject loopGo = new GameObject("LoopAudio");
-                oneShotGo.transform.SetParent(tmp.transform);
-                loopGo.transform.SetParent(tmp.transform);
+                oneShotGo.transform.SetParent(managerGo.transform);
+                loopGo.transform.SetParent(managerGo.transform);
                 // Awake runs inside AddComponent, before the source fields below are set, so Awake
                 // must not touch them.
-                instance = tmp.AddComponent<AudioManager>();
-                instance.m_bgMusicSource = tmp.AddComponent<AudioSource>();
+                instance = managerGo.AddComponent<AudioManager>();
+                instance.m_bgMusicSource = managerGo.AddComponent<AudioSource>();
                 instance.m_shotMusicSource = oneShotGo.AddComponent<AudioSource>();
                 instance.m_loopMusicSource = loopGo.AddComponent<AudioSource>();
-                DontDestroyOnLoad(tmp);
+                DontDestroyOnLoad(managerGo);
             }
             return instance;
         }

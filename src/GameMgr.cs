@@ -38,7 +38,6 @@ public class GameMgr : MonoSingletion<GameMgr>
 		main.Call();
 		// Releases the reference that ToLua holds to the Lua function.
 		main.Dispose();
-		main = null;
 	}
 
 	public void StartGame(bool resetLua=false)

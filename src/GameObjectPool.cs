@@ -48,12 +48,12 @@ public class GameObjectPool
     {
         if (m_poolCache.ContainsKey(sign))
         {
-            var po = m_poolCache[sign].Dequeue();
+            var poolObj = m_poolCache[sign].Dequeue();
             // Each dequeued object is moved under the pool root; callers reparent it afterwards.
-            po.transform.parent = m_PoolRoot.transform;
+            poolObj.transform.parent = m_PoolRoot.transform;
             // recoveryTime of 0 or less means the object is never returned automatically.
-            if (recoveryTime > 0) po.DoRecovery(recoveryTime);
-            return po.gameObject;
+            if (recoveryTime > 0) poolObj.DoRecovery(recoveryTime);
+            return poolObj.gameObject;
         }
         return null;
     }
@@ -160,20 +160,20 @@ public class GameObjectPool
         }
         public PoolGameObj Dequeue()
         {
-            PoolGameObj go = null;
+            PoolGameObj poolObj = null;
             if (m_cache.Count > 0)
             {
-                go = m_cache.Dequeue();
+                poolObj = m_cache.Dequeue();
             }
             else
             {
                 // forCopy must be a GameObject that has a PoolGameObj component.
-                GameObject obj = Object.Instantiate(m_forCopy) as GameObject;
-                go = GameUtils.GetComponent<PoolGameObj>(obj).Init(m_sign);
+                GameObject copy = Object.Instantiate(m_forCopy) as GameObject;
+                poolObj = GameUtils.GetComponent<PoolGameObj>(copy).Init(m_sign);
             }
-            go.SetDequeue();
+            poolObj.SetDequeue();
             m_ObjAlive++;
-            return go;
+            return poolObj;
         }
         public void Enqueue(PoolGameObj obj)
         {
@@ -197,9 +197,9 @@ public class GameObjectPool
         {
             while (m_cache.Count != 0)
             {
-                var go = m_cache.Dequeue();
-                if (go != null)
-                    Object.DestroyImmediate(go.gameObject);
+                var poolObj = m_cache.Dequeue();
+                if (poolObj != null)
+                    Object.DestroyImmediate(poolObj.gameObject);
             }
             // The source is destroyed only if destroyCopyObj was set.
             if (m_forCopy != null && m_destroySource)

@@ -23,8 +23,7 @@ public class Gradient : BaseMeshEffect
         // the result is re-added with AddUIVertexTriangleStream.
         vh.GetUIVertexStream(vertices);
         
-        int count = vertices.Count;
-        ApplyGradient(vertices, 0, count);
+        ApplyGradient(vertices, 0, vertices.Count);
         vh.Clear();
         
         vh.AddUIVertexTriangleStream(vertices);

@@ -8,7 +8,7 @@ using UnityEngine;
 using LuaInterface;
 
 /// <summary>
-/// Each request gets an id from m_nextGUID, and every callback reports by that id; m_requestSave
+/// Each request gets an id from m_lastGUID, and every callback reports by that id; m_requestSave
 /// keeps requests that are still running so StopRequest and StopAllRequest can abort them.
 /// </summary>
 public class HttpRequestMgr : Singletion<HttpRequestMgr>
@@ -19,7 +19,7 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
     public DelegateBytesFinish OnDownLoadBytesFinish;//下载完成回调
     public DelegateError OnDownloadError;//出错回调
 
-    private long m_nextGUID;
+    private long m_lastGUID;
     private Dictionary<long, HTTPRequest> m_requestSave = new Dictionary<long, HTTPRequest>();
 
     //请求信息
@@ -68,31 +68,31 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
     {
         // The id is pre-incremented, so the first request gets 1 and the value returned always
         // equals reqData.guid.
-        var reqData = new RequestData { guid = ++m_nextGUID, isTxt = true };
+        var reqData = new RequestData { guid = ++m_lastGUID, isTxt = true };
         var request = new HTTPRequest(new Uri(urlPath), OnDownLoadText);
         request.Tag = reqData;
         request.Send();
-        m_requestSave[m_nextGUID] = request;
-        return m_nextGUID;
+        m_requestSave[m_lastGUID] = request;
+        return m_lastGUID;
     }
     //下载byte字节
     [LuaByteBuffer]
     public long CreateBytesRequest(string urlPath)
     {
-        var reqData = new RequestData { guid = ++m_nextGUID, isTxt = false };
+        var reqData = new RequestData { guid = ++m_lastGUID, isTxt = false };
         // Byte requests share the text callback; isTxt = false sends the result to
         // OnDownLoadBytesFinish instead.
         var request = new HTTPRequest(new Uri(urlPath), OnDownLoadText);
         request.Tag = reqData;
         request.Send();
-        m_requestSave[m_nextGUID] = request;
-        return m_nextGUID;
+        m_requestSave[m_lastGUID] = request;
+        return m_lastGUID;
     }
     //创建请求(下载文件专用)
     public long CreateFileRequest(string urlPath, string savePath)
     {
         // savePath is the file that fragments are appended to; isTxt is not used on this path.
-        var reqData = new RequestData { guid = ++m_nextGUID, savePath = savePath };
+        var reqData = new RequestData { guid = ++m_lastGUID, savePath = savePath };
         var request = new HTTPRequest(new Uri(urlPath), OnDownLoadFileFragments);
         request.Tag = reqData;
         request.OnProgress = OnDownloadFileProgress;
@@ -102,8 +102,8 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
         request.StreamFragmentSize = 1 * 1024 * 1024;
         request.DisableCache = true;//不使用缓存
         request.Send();
-        m_requestSave[m_nextGUID] = request;
-        return m_nextGUID;
+        m_requestSave[m_lastGUID] = request;
+        return m_lastGUID;
     }
 
     //回调下载结果 
@@ -229,19 +229,18 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
     public DateTime ConvertLongToDateTime(long timeStamp)
     {
         // The epoch is shifted to local time, so the result is local time, not UTC.
-        var localTime = System.TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
+        var localEpoch = System.TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
         // Appending seven zeros turns seconds into 100-ns ticks: 1 becomes 10,000,000 ticks, which
         // is one second.
-        var lTime = long.Parse(timeStamp + "0000000");
-        var toNow = new TimeSpan(lTime);
-        return localTime.Add(toNow);
+        var ticks = long.Parse(timeStamp + "0000000");
+        return localEpoch.Add(new TimeSpan(ticks));
     }
     public string ConvertDateTimeToLong()
     {
-        var localTime = System.TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
+        var localEpoch = System.TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
         // Seconds since the epoch, with both sides in local time, returned as a decimal string.
-        long cha = (long)(DateTime.Now - localTime).TotalSeconds;
-        return cha.ToString();
+        long seconds = (long)(DateTime.Now - localEpoch).TotalSeconds;
+        return seconds.ToString();
     }
 
     //Post请求

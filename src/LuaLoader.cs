@@ -17,13 +17,13 @@ public class LuaLoader : LuaResLoader
         // A missing file or a bundle that fails to load is skipped without error.
         if (File.Exists(path))
         {          
-            byte[] stream = File.ReadAllBytes(path);
-            AssetBundle bundle = AssetBundle.LoadFromMemory(stream);                    
+            byte[] bytes = File.ReadAllBytes(path);
+            AssetBundle bundle = AssetBundle.LoadFromMemory(bytes);                    
 
             if (bundle != null)
             {               
                 // The key drops the folder and extension, so "lua/foo.unity3d" registers as "foo".
-                bundleName = bundleName.Replace("lua/", string.Empty).Replace(".unity3d", string.Empty);
+                bundleName = bundleName.Replace("lua/", string.Empty).Replace(AppConst.ExtName, string.Empty);
                 AddSearchBundle(bundleName.ToLower(), bundle);
             }
         }

@@ -24,13 +24,13 @@ public static class LuaUtil
     }
 
     /// <summary>
-    /// The function func of the global module table, or null when either is missing.
+    /// The function funcName of the global module table, or null when either is missing.
     /// </summary>
-    public static LuaFunction GetLuaFunction(string module, string func)
+    public static LuaFunction GetLuaFunction(string module, string funcName)
     {
         LuaState state = LuaState.Main;
         if (state == null)
             return null;
-        return state.GetFunction(string.IsNullOrEmpty(module) ? func : module + "." + func, false);
+        return state.GetFunction(string.IsNullOrEmpty(module) ? funcName : module + "." + funcName, false);
     }
 }

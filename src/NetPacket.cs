@@ -14,15 +14,15 @@ public class PacketFieldAttribute : Attribute
 
 public class TCP_Info : NetPacket
 {
-    public byte cbDataKind = (byte)0;
-    public byte cbCheckCode = (byte)0;
-    public ushort wPacketSize = (ushort)0;
+    public byte cbDataKind = 0;
+    public byte cbCheckCode = 0;
+    public ushort wPacketSize = 0;
 }
 
 public class TCP_Command : NetPacket
 {
-    public ushort wMainCmdID = (ushort)0;
-    public ushort wSubCmdID = (ushort)0;
+    public ushort wMainCmdID = 0;
+    public ushort wSubCmdID = 0;
 }
 
 public class TCP_Head : NetPacket
@@ -33,15 +33,15 @@ public class TCP_Head : NetPacket
 
 public class NetMessageHead : NetPacket
 {
-    public uint dwCmdFlag = (uint)0;
-    public uint dwClientAddr = (uint)0;
-    public uint dwPackCreTime = (uint)0;
+    public uint dwCmdFlag = 0;
+    public uint dwClientAddr = 0;
+    public uint dwPackCreTime = 0;
     /// <summary>
     /// A byte array carries no length of its own, so its fixed count of 33 is attached here.
     /// </summary>
     [PacketField(ArraySizeConst = 33)]
     public byte[] szCdkeyMd5;
     public uint dwPort = 0;
-    public ushort dwPacketSize = (ushort)0;
+    public ushort dwPacketSize = 0;
     public long ulCmdNo;
 }

@@ -55,18 +55,17 @@ public class ResourceMgr : Singletion<ResourceMgr>
     
 	public void  LoadABManifest()
 	{
-        string path = string.Empty;
 			// The manifest bundle is named after the folder, so this is DataPath plus
 			// "StreamingAssets". If it is missing, ABManifest keeps its current value.
-			path = ResourceMgr.DataPath + "StreamingAssets";
+			string path = ResourceMgr.DataPath + "StreamingAssets";
         if (!File.Exists(path))
             return;
 
         byte[] bytes = File.ReadAllBytes(path);
-        AssetBundle stream = AssetBundle.LoadFromMemory(bytes);
-        ABManifest = stream.LoadAsset<AssetBundleManifest>("AssetBundleManifest");
+        AssetBundle manifestBundle = AssetBundle.LoadFromMemory(bytes);
+        ABManifest = manifestBundle.LoadAsset<AssetBundleManifest>("AssetBundleManifest");
         // Unload(false) keeps the loaded manifest object usable after the bundle is freed.
-        stream.Unload(false);
+        manifestBundle.Unload(false);
 	}
 
 	public void AddWhiteBundle(string bundleName)
@@ -126,12 +125,12 @@ public class ResourceMgr : Singletion<ResourceMgr>
 	
 	public string LoadText(string txtPath,string fileExtens)
 	{
-		string filePPath = m_DataPath + txtPath+fileExtens;
+		string filePath = m_DataPath + txtPath+fileExtens;
 		// A downloaded file takes precedence, and the Resources fallback uses the path without
 		// extension.
-		if (File.Exists(filePPath))
+		if (File.Exists(filePath))
 		{
-				return File.ReadAllText (filePPath, Encoding.UTF8);
+				return File.ReadAllText (filePath, Encoding.UTF8);
 		}
 		else
 		{
@@ -142,10 +141,10 @@ public class ResourceMgr : Singletion<ResourceMgr>
 
 	public byte[] LoadTextBytes(string txtPath,string fileExtens)
 	{
-		string filePPath = m_DataPath + txtPath+fileExtens;
-		if (File.Exists(filePPath))
+		string filePath = m_DataPath + txtPath+fileExtens;
+		if (File.Exists(filePath))
 		{
-				return File.ReadAllBytes(filePPath);
+				return File.ReadAllBytes(filePath);
 		}
 		else
 		{

@@ -60,10 +60,10 @@ public class TCPClientMgr : Singletion<TCPClientMgr>
     }
 
     /// <summary>
-    /// wNum becomes the group's target socket count. If the group is already in normal use, the
+    /// aliveCount becomes the group's target socket count. If the group is already in normal use, the
     /// callback fires at once with no new sockets.
     /// </summary>
-    public void ConnectSocket(int socketType, int wNum)
+    public void ConnectSocket(int socketType, int aliveCount)
     {
         Debug.Log("开始链接Socket " + socketType);
 
@@ -72,66 +72,60 @@ public class TCPClientMgr : Singletion<TCPClientMgr>
             NewScoketGroup(socketType);
         }
 
-        m_clients[socketType].SetAliveCount(wNum);
+        m_clients[socketType].SetAliveCount(aliveCount);
         m_clients[socketType].BeginConnect(OnSocketConnect);
     }
 
-    public void CloseSocket(int SocketType)
+    public void CloseSocket(int socketType)
     {
-        if (m_clients.ContainsKey(SocketType))
+        if (m_clients.ContainsKey(socketType))
         {
-            m_clients[SocketType].CloseAll();
+            m_clients[socketType].CloseAll();
         }
     }
 
-    private void OnSocketError(WebClientGroup socket)
+    private void OnSocketError(WebClientGroup group)
     {
         if (OnSocketHasError != null)
         {
-            OnSocketHasError(socket);
+            OnSocketHasError(group);
         }
     }
 
-    private void OnSocketConnect(WebClientGroup socket)
+    private void OnSocketConnect(WebClientGroup group)
     {
-        Debug.Log("Socket " + socket.socketType + " connect:" + socket.isConnect);
+        Debug.Log("Socket " + group.socketType + " connect:" + group.isConnect);
 
         if (OnSocketConnectResult != null)
         {
-            OnSocketConnectResult(socket);
+            OnSocketConnectResult(group);
         }
     }
 
-    public void SendPacket(uint cmdID, int SocketType, params uint[] protoIDs)
+    public void SendPacket(uint cmdID, int socketType, params uint[] protoIDs)
     {
-        SendPacket(cmdID, null, SocketType, protoIDs);
+        SendPacket(cmdID, null, socketType, protoIDs);
     }
 
-    public void SendPacket(uint cmdID, byte[] packet, int SocketType,
+    public void SendPacket(uint cmdID, byte[] packet, int socketType,
         params uint[] protoIDs)
     {
-        // The command id packs two 16-bit halves. For example, 0x00020005 gives 2 and 5. Neither
-        // value is used further here.
-        uint cmdEnum = (uint)(cmdID / 65536);
-        uint protoEnum = (uint)(cmdID % 65536);
         if (packet == null)
         {
             // A null body becomes a zero-length array, so PacketInfo always receives an array.
             packet = new byte[0];
         }
 
-        PacketInfo tmpPacketInfo = new PacketInfo(cmdID, 0, packet, SocketType);
-
-        SendPacket(tmpPacketInfo, SocketType, protoIDs);
+        SendPacket(new PacketInfo(cmdID, 0, packet, socketType), socketType, protoIDs);
     }
 
-    private void SendPacket(PacketInfo packet, int SocketType, params uint[] protos)
+    private void SendPacket(PacketInfo packet, int socketType, params uint[] protos)
     {
         // Only sends that list proto ids show the loading indicator, with a 10 second timeout.
         bool needMask = protos != null && protos.Length > 0;
-        if (m_clients.ContainsKey(SocketType))
+        if (m_clients.ContainsKey(socketType))
         {
-            WebClientGroup client = m_clients[SocketType];
+            WebClientGroup client = m_clients[socketType];
             if (client.isConnect)
             {
                 if (needMask)

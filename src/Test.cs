@@ -26,21 +26,21 @@ public class Test : MonoBehaviour
 
         string path = "C:\\Users\\Administrator\\Downloads\\20181123114549_lmdr-uc-release\\assets\\StreamingAssets";
         byte[] buffer = System.IO.File.ReadAllBytes(path);
-        var bundle0 = AssetBundle.LoadFromMemory(buffer);
+        var manifestBundle = AssetBundle.LoadFromMemory(buffer);
 
-        AssetBundleManifest manifest = bundle0.LoadAsset<AssetBundleManifest>("AssetBundleManifest");
-        bundle0.Unload(false);
+        AssetBundleManifest manifest = manifestBundle.LoadAsset<AssetBundleManifest>("AssetBundleManifest");
+        manifestBundle.Unload(false);
         //依赖关系通过Manifest文件加载。依赖AB包保存在Manifest中。
-        string[] abs = manifest.GetAllAssetBundles();
+        string[] bundleNames = manifest.GetAllAssetBundles();
         //循环查看依赖关系。
-        foreach (string name in abs)
+        foreach (string name in bundleNames)
         {
             Debug.Log(name);
             //获取依赖包名数组。
             string[] deps = manifest.GetAllDependencies(name);
-            foreach (string ss in deps)
+            foreach (string dep in deps)
             {
-                Debug.Log("--->" + ss);
+                Debug.Log("--->" + dep);
             }
         }
     }
@@ -48,178 +48,177 @@ public class Test : MonoBehaviour
     /// <summary>
     /// 显短字  例如余额显示为 3553 格式化后为 3.55K
     /// </summary>
-    /// <param name="iValue"></param>
+    /// <param name="value"></param>
     /// <returns></returns>
-    public static String ShowDoubleInShortString(double iValue)
+    public static String ShowDoubleInShortString(double value)
     {
         bool switcher = true;
         // NaN
-        if (double.IsNaN(iValue))
+        if (double.IsNaN(value))
         {
             return "???";
         }
 
         // 科学计数法 1.23e5
-        string valueString = iValue.ToString("e5");
+        string valueString = value.ToString("e5");
 
         int index = valueString.IndexOf("e");
 
         if (index < 0)
         {
-            return iValue.ToString("G3");
+            return value.ToString("G3");
         }
 
-        int ePosition = 0;
-        int.TryParse(valueString.Substring(index + 1), out ePosition);
+        int exponent = 0;
+        int.TryParse(valueString.Substring(index + 1), out exponent);
         valueString = valueString.Substring(0, index);
 
-        String tempValueString = valueString;
         String tempSuffixString = String.Empty;
-        if (ePosition < 3 || ePosition < 6 && !switcher)
+        if (exponent < 3 || exponent < 6 && !switcher)
         {
-            if (iValue < 1.0f)
+            if (value < 1.0f)
             {
-                return ((int)(iValue * 100) / 100.0f).ToString();
+                return ((int)(value * 100) / 100.0f).ToString();
             }
             else
             {
-                return Math.Floor(iValue).ToString();
+                return Math.Floor(value).ToString();
             }
         }
 
-        int sign = iValue < 0 ? 1 : 0;
-        tempValueString = tempValueString.Remove(1 + sign, 1);
-        tempValueString = tempValueString.Remove(3 + sign + ePosition % 3);
-        tempValueString = tempValueString.Insert(1 + sign + (ePosition % 3), ".");
+        int sign = value < 0 ? 1 : 0;
+        valueString = valueString.Remove(1 + sign, 1);
+        valueString = valueString.Remove(3 + sign + exponent % 3);
+        valueString = valueString.Insert(1 + sign + (exponent % 3), ".");
 
-        int mod = ePosition / 3;
+        int thousandsPower = exponent / 3;
 
-        if (mod < 2)
+        if (thousandsPower < 2)
         {
             tempSuffixString = "K";
         }
-        else if (mod < 3)
+        else if (thousandsPower < 3)
         {
             tempSuffixString = "M";
         }
-        else if (mod < 4)
+        else if (thousandsPower < 4)
         {
             tempSuffixString = "B";
         }
-        else if (mod < 5)
+        else if (thousandsPower < 5)
         {
             tempSuffixString = "T";
         }
-        else if (mod < 6)
+        else if (thousandsPower < 6)
         {
             tempSuffixString = "aa";
         }
-        else if (mod < 7)
+        else if (thousandsPower < 7)
         {
             tempSuffixString = "bb";
         }
-        else if (mod < 8)
+        else if (thousandsPower < 8)
         {
             tempSuffixString = "cc";
         }
-        else if (mod < 9)
+        else if (thousandsPower < 9)
         {
             tempSuffixString = "dd";
         }
-        else if (mod < 10)
+        else if (thousandsPower < 10)
         {
             tempSuffixString = "ee";
         }
-        else if (mod < 11)
+        else if (thousandsPower < 11)
         {
             tempSuffixString = "ff";
         }
-        else if (mod < 12)
+        else if (thousandsPower < 12)
         {
             tempSuffixString = "gg";
         }
-        else if (mod < 13)
+        else if (thousandsPower < 13)
         {
             tempSuffixString = "hh";
         }
-        else if (mod < 14)
+        else if (thousandsPower < 14)
         {
             tempSuffixString = "ii";
         }
-        else if (mod < 15)
+        else if (thousandsPower < 15)
         {
             tempSuffixString = "jj";
         }
-        else if (mod < 16)
+        else if (thousandsPower < 16)
         {
             tempSuffixString = "kk";
         }
-        else if (mod < 17)
+        else if (thousandsPower < 17)
         {
             tempSuffixString = "ll";
         }
-        else if (mod < 18)
+        else if (thousandsPower < 18)
         {
             tempSuffixString = "mm";
         }
-        else if (mod < 19)
+        else if (thousandsPower < 19)
         {
             tempSuffixString = "nn";
         }
-        else if (mod < 20)
+        else if (thousandsPower < 20)
         {
             tempSuffixString = "oo";
         }
-        else if (mod < 21)
+        else if (thousandsPower < 21)
         {
             tempSuffixString = "pp";
         }
-        else if (mod < 22)
+        else if (thousandsPower < 22)
         {
             tempSuffixString = "qq";
         }
-        else if (mod < 23)
+        else if (thousandsPower < 23)
         {
             tempSuffixString = "rr";
         }
-        else if (mod < 24)
+        else if (thousandsPower < 24)
         {
             tempSuffixString = "ss";
         }
-        else if (mod < 25)
+        else if (thousandsPower < 25)
         {
             tempSuffixString = "tt";
         }
-        else if (mod < 26)
+        else if (thousandsPower < 26)
         {
             tempSuffixString = "uu";
         }
-        else if (mod < 27)
+        else if (thousandsPower < 27)
         {
             tempSuffixString = "vv";
         }
-        else if (mod < 28)
+        else if (thousandsPower < 28)
         {
             tempSuffixString = "ww";
         }
-        else if (mod < 29)
+        else if (thousandsPower < 29)
         {
             tempSuffixString = "xx";
         }
-        else if (mod < 30)
+        else if (thousandsPower < 30)
         {
             tempSuffixString = "yy";
         }
-        else if (mod < 31)
+        else if (thousandsPower < 31)
         {
             tempSuffixString = "zz";
         }
         else
         {
-            return iValue.ToString("G3");
+            return value.ToString("G3");
         }
 
-        return tempValueString + tempSuffixString;
+        return valueString + tempSuffixString;
     }
 
     public void OnClickBtn()

@@ -17,8 +17,8 @@ public class UICheckUpdate : UIMonoBehaviour
 
 
     private string m_updateUrl;
-    private string m_md5InfoDir;//本地MD5文件位置
-    private string m_tmpFileDir;//下载的临时文件
+    private string m_md5InfoPath;//本地MD5文件位置
+    private string m_tmpFilePath;//下载的临时文件
     private string m_fileDirectoryDir;//当前下载文件所在文件夹
     private string m_fileDownloading;//当前下载的文件
     Dictionary<string, string> m_localFiles = new Dictionary<string, string>();//本地资源MD5信息
@@ -32,8 +32,8 @@ public class UICheckUpdate : UIMonoBehaviour
     void Start()
     {
         m_clientVer = (int)((float.Parse(GameUtils.GetAppVersion(), CultureInfo.InvariantCulture) + 0.00001f) * 100);
-        m_md5InfoDir = ResourceMgr.DataPath + "md5files.txt";
-        m_tmpFileDir = ResourceMgr.DataPath + "tmp.zip";
+        m_md5InfoPath = ResourceMgr.DataPath + "md5files.txt";
+        m_tmpFilePath = ResourceMgr.DataPath + "tmp.zip";
 
         Text_Info.text = "Check Update now.";
         Slider_Progress.value = 0;
@@ -85,8 +85,8 @@ public class UICheckUpdate : UIMonoBehaviour
 
     string ReadLocalMd5Txt()
     {
-        if (File.Exists(m_md5InfoDir))
-            return File.ReadAllText(m_md5InfoDir, Encoding.UTF8);
+        if (File.Exists(m_md5InfoPath))
+            return File.ReadAllText(m_md5InfoPath, Encoding.UTF8);
         return null;
     }
 
@@ -111,7 +111,7 @@ public class UICheckUpdate : UIMonoBehaviour
             var stream = new MemoryStream(www.bytes);
             string toDir = ResourceMgr.DataPath;
             if (!UnzipOneFile(stream, toDir))
-                File.Delete(m_md5InfoDir);
+                File.Delete(m_md5InfoPath);
             yield return Yielders.EndOfFrame;
 
             //重新读取记录文件
@@ -268,27 +268,26 @@ public class UICheckUpdate : UIMonoBehaviour
     void DownLoadOneFile(string fileRelativePath)
     {
         Text_Info.text = "下载文件: " + fileRelativePath;
-        string fileSaveDir = ResourceMgr.DataPath + fileRelativePath;
-        int index = fileSaveDir.LastIndexOf('/');
-        m_fileDirectoryDir = fileSaveDir.Substring(0, fileSaveDir.LastIndexOf('/') + 1);
+        string fileSavePath = ResourceMgr.DataPath + fileRelativePath;
+        m_fileDirectoryDir = fileSavePath.Substring(0, fileSavePath.LastIndexOf('/') + 1);
         fileRelativePath = Path.ChangeExtension(fileRelativePath, "zip");
-        string downLoadPath = m_updateUrl + "StreamingAssets/" + fileRelativePath;
-        Debug.Log(fileSaveDir);
+        string downloadUrl = m_updateUrl + "StreamingAssets/" + fileRelativePath;
+        Debug.Log(fileSavePath);
 
         if (!Directory.Exists(m_fileDirectoryDir))//文件夹不存在创建文件夹
         {
             Directory.CreateDirectory(m_fileDirectoryDir);
         }
-        if (File.Exists(fileSaveDir))
-            File.Delete(fileSaveDir);
+        if (File.Exists(fileSavePath))
+            File.Delete(fileSavePath);
 
-        if (File.Exists(m_tmpFileDir))
-            File.Delete(m_tmpFileDir);
-        FileStream fs = File.Create(m_tmpFileDir);
+        if (File.Exists(m_tmpFilePath))
+            File.Delete(m_tmpFilePath);
+        FileStream fs = File.Create(m_tmpFilePath);
         fs.Dispose();
         fs.Close();
 
-        m_NowRequest = new HTTPRequest(new System.Uri(downLoadPath), OnDownLoadFileData);
+        m_NowRequest = new HTTPRequest(new System.Uri(downloadUrl), OnDownLoadFileData);
         m_NowRequest.OnProgress = OnDownloadProgress;
         m_NowRequest.UseStreaming = true;
         m_NowRequest.StreamFragmentSize = 1 * 1024 * 1024; // 1 megabyte
@@ -307,16 +306,16 @@ public class UICheckUpdate : UIMonoBehaviour
 
                 // Write out the downloaded data to a file:
                 if (fragments != null)
-                    using (FileStream fs = new FileStream(m_tmpFileDir, FileMode.Append))
+                    using (FileStream fs = new FileStream(m_tmpFilePath, FileMode.Append))
                         foreach (byte[] data in fragments)
                             fs.Write(data, 0, data.Length);
 
                 if (resp.IsStreamingFinished)//这个文件下载完毕
                 {
                     //一个资源包下载完毕解压资源到指定目录
-                    isErr = !UnzipOneFile(File.OpenRead(m_tmpFileDir), m_fileDirectoryDir);
+                    isErr = !UnzipOneFile(File.OpenRead(m_tmpFilePath), m_fileDirectoryDir);
 
-                    File.Delete(m_tmpFileDir);
+                    File.Delete(m_tmpFilePath);
 
 
                     if (!isErr)
@@ -358,8 +357,7 @@ public class UICheckUpdate : UIMonoBehaviour
 
     void OnDownloadProgress(HTTPRequest request, long downloaded, long length)
     {
-        float progress = (float)downloaded / (float)length;
-        Slider_Progress.value = progress;
+        Slider_Progress.value = (float)downloaded / length;
     }
     #endregion
 
@@ -453,7 +451,7 @@ public class UICheckUpdate : UIMonoBehaviour
             sb.AppendLine(pair.Value + " " + pair.Key);
         }
 
-        GameUtils.SaveFileText(m_md5InfoDir, sb.ToString());
+        GameUtils.SaveFileText(m_md5InfoPath, sb.ToString());
     }
 
     void CheckUpdateFinish()

@@ -12,10 +12,10 @@ public class UIFollowWorldTransform : MonoBehaviour
     /// </summary>
     public static UIFollowWorldTransform Get(GameObject go)
     {
-        var trans = go.GetComponent<UIFollowWorldTransform>();
-        if (trans == null)
-            trans = go.AddComponent<UIFollowWorldTransform>();
-        return trans;
+        var follow = go.GetComponent<UIFollowWorldTransform>();
+        if (follow == null)
+            follow = go.AddComponent<UIFollowWorldTransform>();
+        return follow;
     }
     public void Init(Camera uiCamera, Transform worldTarget, Vector3 gameOffset, Vector2 uiOffset)
     {

@@ -47,22 +47,22 @@ public class UIMonoBehaviour : MonoBehaviour {
                 LuaName = "UI/" + LuaName;
             }
             LuaState luaState = MonoSingletion<LuaManager>.Instance.GetLuaState();
-            LuaTable oLuaNew = luaState.Require<LuaTable>(LuaName);
-            if (oLuaNew == null) {
+            LuaTable luaModule = luaState.Require<LuaTable>(LuaName);
+            if (luaModule == null) {
                 return;
             }
             //调用UI Lua模块的New方法
-            LuaFunction newFunc = oLuaNew["New"] as LuaFunction;
+            LuaFunction newFunc = luaModule["New"] as LuaFunction;
             if(newFunc != null) {
                 UITable = newFunc.Invoke<LuaTable>();
             } else {
                 Debug.LogWarning("UI Lua not has new() function, will use the default table");
-                UITable = oLuaNew;
+                UITable = luaModule;
             }
             // The module table is released only when New returned a separate instance; otherwise
             // it lives on as UITable.
-            if(UITable != oLuaNew) {
-                oLuaNew.Dispose();
+            if(UITable != luaModule) {
+                luaModule.Dispose();
             }
             // Start, OnEnable and OnDisable check for a null table and then do nothing.
             if(UITable == null) {

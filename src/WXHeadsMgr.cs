@@ -10,7 +10,7 @@ public class WXHeadsMgr : MonoSingletion<WXHeadsMgr> {
 
     private Dictionary<string, Sprite> m_cacheHeads = new Dictionary<string, Sprite>();
     private Dictionary<string, List<Image>> m_headLoading = new Dictionary<string, List<Image>>();
-    private Dictionary<string, Sprite> m_cacheQRTexture = new Dictionary<string, Sprite>();
+    private Dictionary<string, Sprite> m_cacheQRSprites = new Dictionary<string, Sprite>();
 
     /// <summary>
     /// Only head sprites are dropped; the QR cache is kept.
@@ -29,8 +29,8 @@ public class WXHeadsMgr : MonoSingletion<WXHeadsMgr> {
         if (url == null) {
             return;
         }
-        if (this.m_cacheQRTexture.ContainsKey(url)) {
-            image.sprite = m_cacheQRTexture[url];
+        if (this.m_cacheQRSprites.ContainsKey(url)) {
+            image.sprite = m_cacheQRSprites[url];
             return ;
         }
         // Must match the encoder's 256x256 so its 65536 pixels fill the texture exactly.
@@ -47,10 +47,9 @@ public class WXHeadsMgr : MonoSingletion<WXHeadsMgr> {
         texture2D.SetPixels32(color32Array);
         texture2D.Apply();
 
-        Texture2D tx = texture2D;
-        Sprite sp = Sprite.Create(tx, new Rect(0, 0, tx.width, tx.height), new Vector2(0, 0));
+        Sprite sp = Sprite.Create(texture2D, new Rect(0, 0, texture2D.width, texture2D.height), new Vector2(0, 0));
         image.sprite = sp;
-        m_cacheQRTexture[url] = sp;
+        m_cacheQRSprites[url] = sp;
     }
     public void GetWXHead(string url, Image headImage) {
         if (string.IsNullOrEmpty(url)) {

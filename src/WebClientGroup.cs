@@ -131,8 +131,7 @@ public class WebClientGroup
 
     public void AddIPToPool(string ip, string port)
     {
-        int index = m_IPPool.Count;
-        m_IPPool.Add(new IPInfo(index, ip, port));
+        m_IPPool.Add(new IPInfo(m_IPPool.Count, ip, port));
     }
 
     /// <summary>
@@ -341,10 +340,10 @@ public class WebClientGroup
     /// </summary>
     private void ConnectTimeOut()
     {
-        SocketGroupStatus tmp = m_status;
+        SocketGroupStatus previousStatus = m_status;
         m_status = SocketGroupStatus.TimeOut;
 
-        if (tmp == SocketGroupStatus.StartConnect)
+        if (previousStatus == SocketGroupStatus.StartConnect)
         {
             Debug.Log("服务器连接超时 " + m_socketType);
             if (m_cbOnConnectResult != null)
@@ -353,7 +352,7 @@ public class WebClientGroup
                 m_cbOnConnectResult = null;
             }
         }
-        if (tmp == SocketGroupStatus.NormalUse)
+        if (previousStatus == SocketGroupStatus.NormalUse)
         {
             m_cbOnSocketError(this);
         }
@@ -404,7 +403,7 @@ public class WebClientGroup
         {
             return -1;
         }
-        int currentIpIndex = m_IpIndexNow;
+        int startIndex = m_IpIndexNow;
         do
         {
             if (!m_IPPool[m_IpIndexNow].ipUsed)
@@ -412,7 +411,7 @@ public class WebClientGroup
                 return m_IpIndexNow;
             }
             IncreaseIPIndex();
-        } while (m_IpIndexNow != currentIpIndex);
+        } while (m_IpIndexNow != startIndex);
         return -1;
     }
 
