@@ -65,13 +65,13 @@ namespace UnityEngine
         {
             Stopwatch clock = Stopwatch.StartNew();
             double last = 0;
-            float frame = 1f / frameRate;
+            float frameTime = 1f / frameRate;
             while (!quitRequested && (until == null || !until()))
             {
                 double now = clock.Elapsed.TotalSeconds;
                 Step((float)Math.Max(now - last, 0.0));
                 last = now;
-                double wait = frame - (clock.Elapsed.TotalSeconds - now);
+                double wait = frameTime - (clock.Elapsed.TotalSeconds - now);
                 if (wait > 0) Thread.Sleep(TimeSpan.FromSeconds(wait));
             }
             Shutdown();

@@ -2,7 +2,7 @@
 // placement, kept as state; Shader as a named asset.
 namespace UnityEngine
 {
-    public partial class Material
+    public class Material : Object
     {
         internal Material() { }
 

@@ -47,10 +47,10 @@ namespace UnityEngine
             switch (ext.ToLowerInvariant())
             {
                 case ".prefab": o = Prefab.Load(bytes, name); break;
-                case ".png": case ".jpg": o = type == typeof(Sprite) ? new Sprite() : (Object)new Texture2D(); break;
+                case ".png": case ".jpg": o = type == typeof(Sprite) ? new Sprite() : new Texture2D(); break;
                 case ".mat": o = new Material(); break;
                 case ".wav": case ".mp3": case ".ogg": o = new AudioClip(); break;
-                default: o = type == typeof(AssetBundleManifest) ? new AssetBundleManifest(Encoding.UTF8.GetString(bytes)) : (Object)new TextAsset(bytes); break;
+                default: o = type == typeof(AssetBundleManifest) ? new AssetBundleManifest(Encoding.UTF8.GetString(bytes)) : new TextAsset(bytes); break;
             }
             o.name = name;
             return type.IsInstanceOfType(o) ? o : null;
@@ -65,7 +65,6 @@ namespace UnityEngine
         public string text { get { return Encoding.UTF8.GetString(m_Bytes); } }
     }
 
-    public partial class Material : Object { }
     public class AudioClip : Object
     {
         public delegate void PCMReaderCallback(float[] data);

@@ -20,7 +20,7 @@ public sealed class GameFolder : IDisposable
         // WindowMgr keeps the Canvas of the scene it was made in.
         typeof(Singletion<WindowMgr>).GetField("m_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         UiScene.Build();
-        GameMgr game = MonoSingletion<GameMgr>.Instance;
+        _ = MonoSingletion<GameMgr>.Instance;
         EngineLoop.Step(0.02f);
     }
 

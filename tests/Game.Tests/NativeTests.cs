@@ -32,7 +32,7 @@ public class NativeTests
         AndroidJavaObject.Activity = (m, a) => new[] { "OnLoginvivoSucceed", "{\"username\":\"u\",\"vivotoken\":\"t\"}" };
         n.Loginvivo();
         EngineLoop.Step(0.02f);
-        Assert.Equal(new[] { "ok 1 {\"username\":\"u\",\"vivotoken\":\"t\"}" }, m_Got);
+        Assert.Equal(new[] { "ok " + (int)NativeMsgListener.ReceiveType.Login + " {\"username\":\"u\",\"vivotoken\":\"t\"}" }, m_Got);
     }
 
     [Fact]

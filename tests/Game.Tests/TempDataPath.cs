@@ -9,8 +9,8 @@ sealed class TempDataPath : IDisposable
 {
     public readonly string Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
     readonly string m_Shipped = Application.dataPath;
-    readonly string m_Data = Environment.GetEnvironmentVariable("GAME_DATA_PATH");
-    readonly string m_Persistent = Environment.GetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH");
+    readonly string m_SavedDataPath = Environment.GetEnvironmentVariable("GAME_DATA_PATH");
+    readonly string m_SavedPersistentPath = Environment.GetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH");
 
     public TempDataPath(params string[] shipped)
     {
@@ -32,8 +32,8 @@ sealed class TempDataPath : IDisposable
     public void Dispose()
     {
         EngineLoop.Reset();
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_Data);
-        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", m_Persistent);
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", m_SavedDataPath);
+        Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", m_SavedPersistentPath);
         if (Directory.Exists(Dir)) Directory.Delete(Dir, true);
     }
 }

@@ -29,53 +29,53 @@ namespace LuaInterface
 
     public static class LuaDLL
     {
-        const string D = "lua54";
+        const string LuaLibrary = "lua54";
         static readonly string[] s_typeNames = { "no value", "nil", "boolean", "userdata", "number", "string", "table", "function", "userdata", "thread" };
 
-        [DllImport(D)] public static extern IntPtr luaL_newstate();
-        [DllImport(D)] public static extern void luaL_openlibs(IntPtr L);
-        [DllImport(D)] public static extern void lua_close(IntPtr L);
-        [DllImport(D)] public static extern int lua_gettop(IntPtr L);
-        [DllImport(D)] public static extern void lua_settop(IntPtr L, int idx);
-        [DllImport(D)] public static extern void lua_pushvalue(IntPtr L, int idx);
-        [DllImport(D)] public static extern void lua_rotate(IntPtr L, int idx, int n);
-        [DllImport(D)] public static extern int lua_absindex(IntPtr L, int idx);
-        [DllImport(D)] public static extern int lua_checkstack(IntPtr L, int n);
-        [DllImport(D)] public static extern void lua_pushnil(IntPtr L);
-        [DllImport(D)] public static extern void lua_pushinteger(IntPtr L, long n);
-        [DllImport(D)] public static extern void lua_createtable(IntPtr L, int narr, int nrec);
-        [DllImport(D)] public static extern int lua_rawget(IntPtr L, int idx);
-        [DllImport(D)] public static extern void lua_rawset(IntPtr L, int idx);
-        [DllImport(D)] public static extern int lua_rawgeti(IntPtr L, int idx, long n);
-        [DllImport(D)] public static extern void lua_rawseti(IntPtr L, int idx, long n);
-        [DllImport(D)] public static extern int lua_getfield(IntPtr L, int idx, string k);
-        [DllImport(D)] public static extern void lua_setfield(IntPtr L, int idx, string k);
-        [DllImport(D)] public static extern int lua_gc(IntPtr L, int what, int data);
-        [DllImport(D)] internal static extern IntPtr lua_touserdata(IntPtr L, int idx);
-        [DllImport(D)] internal static extern IntPtr lua_tothread(IntPtr L, int idx);
-        [DllImport(D)] internal static extern IntPtr lua_topointer(IntPtr L, int idx);
-        [DllImport(D)] internal static extern ulong lua_rawlen(IntPtr L, int idx);
-        [DllImport(D)] internal static extern void lua_pushcclosure(IntPtr L, IntPtr fn, int n);
-        [DllImport(D)] internal static extern IntPtr lua_newuserdatauv(IntPtr L, nuint size, int nuv);
-        [DllImport(D)] internal static extern int lua_setmetatable(IntPtr L, int idx);
-        [DllImport(D)] internal static extern int lua_pcallk(IntPtr L, int nargs, int nres, int errfunc, IntPtr ctx, IntPtr k);
-        [DllImport(D)] internal static extern int luaL_loadbufferx(IntPtr L, byte[] buff, nuint sz, string name, string mode);
-        [DllImport(D)] internal static extern int luaL_ref(IntPtr L, int t);
-        [DllImport(D)] internal static extern void luaL_unref(IntPtr L, int t, int r);
-        [DllImport(D, EntryPoint = "lua_type")] static extern int ltype(IntPtr L, int idx);
-        [DllImport(D)] static extern double lua_tonumberx(IntPtr L, int idx, out int isnum);
-        [DllImport(D)] static extern long lua_tointegerx(IntPtr L, int idx, out int isnum);
-        [DllImport(D, EntryPoint = "lua_toboolean")] static extern int toboolean(IntPtr L, int idx);
-        [DllImport(D)] static extern IntPtr lua_tolstring(IntPtr L, int idx, out nuint len);
-        [DllImport(D, EntryPoint = "lua_isnumber")] static extern int isnumber(IntPtr L, int idx);
-        [DllImport(D, EntryPoint = "lua_isstring")] static extern int isstring(IntPtr L, int idx);
-        [DllImport(D, EntryPoint = "lua_pushnumber")] static extern void pushnumber(IntPtr L, double n);
-        [DllImport(D, EntryPoint = "lua_pushboolean")] static extern void pushboolean(IntPtr L, int b);
-        [DllImport(D)] static extern IntPtr lua_pushlstring(IntPtr L, byte[] s, nuint len);
+        [DllImport(LuaLibrary)] public static extern IntPtr luaL_newstate();
+        [DllImport(LuaLibrary)] public static extern void luaL_openlibs(IntPtr L);
+        [DllImport(LuaLibrary)] public static extern void lua_close(IntPtr L);
+        [DllImport(LuaLibrary)] public static extern int lua_gettop(IntPtr L);
+        [DllImport(LuaLibrary)] public static extern void lua_settop(IntPtr L, int idx);
+        [DllImport(LuaLibrary)] public static extern void lua_pushvalue(IntPtr L, int idx);
+        [DllImport(LuaLibrary)] public static extern void lua_rotate(IntPtr L, int idx, int n);
+        [DllImport(LuaLibrary)] public static extern int lua_absindex(IntPtr L, int idx);
+        [DllImport(LuaLibrary)] public static extern int lua_checkstack(IntPtr L, int n);
+        [DllImport(LuaLibrary)] public static extern void lua_pushnil(IntPtr L);
+        [DllImport(LuaLibrary)] public static extern void lua_pushinteger(IntPtr L, long n);
+        [DllImport(LuaLibrary)] public static extern void lua_createtable(IntPtr L, int narr, int nrec);
+        [DllImport(LuaLibrary)] public static extern int lua_rawget(IntPtr L, int idx);
+        [DllImport(LuaLibrary)] public static extern void lua_rawset(IntPtr L, int idx);
+        [DllImport(LuaLibrary)] public static extern int lua_rawgeti(IntPtr L, int idx, long n);
+        [DllImport(LuaLibrary)] public static extern void lua_rawseti(IntPtr L, int idx, long n);
+        [DllImport(LuaLibrary)] public static extern int lua_getfield(IntPtr L, int idx, string k);
+        [DllImport(LuaLibrary)] public static extern void lua_setfield(IntPtr L, int idx, string k);
+        [DllImport(LuaLibrary)] public static extern int lua_gc(IntPtr L, int what, int data);
+        [DllImport(LuaLibrary)] internal static extern IntPtr lua_touserdata(IntPtr L, int idx);
+        [DllImport(LuaLibrary)] internal static extern IntPtr lua_tothread(IntPtr L, int idx);
+        [DllImport(LuaLibrary)] internal static extern IntPtr lua_topointer(IntPtr L, int idx);
+        [DllImport(LuaLibrary)] internal static extern ulong lua_rawlen(IntPtr L, int idx);
+        [DllImport(LuaLibrary)] internal static extern void lua_pushcclosure(IntPtr L, IntPtr fn, int n);
+        [DllImport(LuaLibrary)] internal static extern IntPtr lua_newuserdatauv(IntPtr L, nuint size, int nuv);
+        [DllImport(LuaLibrary)] internal static extern int lua_setmetatable(IntPtr L, int idx);
+        [DllImport(LuaLibrary)] internal static extern int lua_pcallk(IntPtr L, int nargs, int nres, int errfunc, IntPtr ctx, IntPtr k);
+        [DllImport(LuaLibrary)] internal static extern int luaL_loadbufferx(IntPtr L, byte[] buff, nuint sz, string name, string mode);
+        [DllImport(LuaLibrary)] internal static extern int luaL_ref(IntPtr L, int t);
+        [DllImport(LuaLibrary)] internal static extern void luaL_unref(IntPtr L, int t, int r);
+        [DllImport(LuaLibrary, EntryPoint = "lua_type")] static extern int ltype(IntPtr L, int idx);
+        [DllImport(LuaLibrary)] static extern double lua_tonumberx(IntPtr L, int idx, out int isnum);
+        [DllImport(LuaLibrary)] static extern long lua_tointegerx(IntPtr L, int idx, out int isnum);
+        [DllImport(LuaLibrary, EntryPoint = "lua_toboolean")] static extern int toboolean(IntPtr L, int idx);
+        [DllImport(LuaLibrary)] static extern IntPtr lua_tolstring(IntPtr L, int idx, out nuint len);
+        [DllImport(LuaLibrary, EntryPoint = "lua_isnumber")] static extern int isnumber(IntPtr L, int idx);
+        [DllImport(LuaLibrary, EntryPoint = "lua_isstring")] static extern int isstring(IntPtr L, int idx);
+        [DllImport(LuaLibrary, EntryPoint = "lua_pushnumber")] static extern void pushnumber(IntPtr L, double n);
+        [DllImport(LuaLibrary, EntryPoint = "lua_pushboolean")] static extern void pushboolean(IntPtr L, int b);
+        [DllImport(LuaLibrary)] static extern IntPtr lua_pushlstring(IntPtr L, byte[] s, nuint len);
 
         public static LuaTypes lua_type(IntPtr L, int idx) { return (LuaTypes)ltype(L, idx); }
         public static string luaL_typename(IntPtr L, int idx) { return s_typeNames[ltype(L, idx) + 1]; }
-        public static bool lua_isnil(IntPtr L, int idx) { return ltype(L, idx) <= 0; }
+        public static bool lua_isnil(IntPtr L, int idx) { return ltype(L, idx) <= (int)LuaTypes.LUA_TNIL; }
         public static bool lua_isnumber(IntPtr L, int idx) { return isnumber(L, idx) != 0; }
         public static bool lua_isstring(IntPtr L, int idx) { return isstring(L, idx) != 0; }
         public static double lua_tonumber(IntPtr L, int idx) { return lua_tonumberx(L, idx, out _); }

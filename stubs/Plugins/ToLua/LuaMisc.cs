@@ -105,9 +105,9 @@ function coroutine.www(www) return Yield(www) end", "LuaCoroutine");
         [MonoPInvokeCallback(typeof(LuaCSFunction))]
         static int WaitUnity(IntPtr L)
         {
-            object o = ToLua.ToVarObject(L, 1);
+            object instruction = ToLua.ToVarObject(L, 1);
             LuaFunction resume = ToLua.CheckLuaFunction(L, 2);
-            s_behaviour.StartCoroutine(Resume(o is double ? new WaitForSeconds((float)(double)o) : o, resume));
+            s_behaviour.StartCoroutine(Resume(instruction is double ? new WaitForSeconds((float)(double)instruction) : instruction, resume));
             return 0;
         }
 

@@ -99,7 +99,7 @@ namespace LuaInterface
                     if (t == typeof(string)) return LuaDLL.lua_tostring(L, pos);
                     if (t == typeof(char[])) return LuaDLL.lua_tostring(L, pos).ToCharArray();
                     byte[] b = LuaDLL.lua_tobytes(L, pos);
-                    return t == typeof(byte[]) ? b : (object)new LuaByteBuffer(b);
+                    return t == typeof(byte[]) ? b : new LuaByteBuffer(b);
                 case LuaTypes.LUA_TFUNCTION:
                     LuaFunction f = new LuaFunction(L, pos);
                     if (t == typeof(LuaFunction)) return f;
